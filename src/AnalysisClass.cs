@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace  CALTELIX
+{
+	/// <summary>
+	/// The source-interface list is null-separated and ends with a double null. It ties
+	/// AnalysisEvents to this class's events.
+	/// </summary>
+	[ComImport,
+		ComSourceInterfaces("CALTELIX.AnalysisEvents\0\0"),
+		TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate),
+		Guid("C9E28003-3D45-11D4-9FF4-00C04FA0D540"),
+		ClassInterface(ClassInterfaceType.None)]
+	public class AnalysisClass : _Analysis, Analysis, AnalysisEvents_Event
+	{
+		/// <summary>
+		/// These extern members have no managed body. InternalCall routes each call to the COM
+		/// object.
+		/// </summary>
+		[MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610743814)]
+		public virtual extern int Run();
+
+		[MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610743815)]
+		public virtual extern void GoBack();
+
+		[MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610743824)]
+		public virtual extern void Activate();
+
+		[MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610743833)]
+		public virtual extern void Close();
+
+		[MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1610743844)]
+		public virtual extern void ClearSavedOutputs();
+	}
+
+} //namespace CALTELIX

@@ -1,0 +1,172 @@
+namespace CALTELIX {
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    internal sealed partial class DocumentHostEvents_EventProvider : DocumentHostEvents_Event, System.IDisposable {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+        private void Init() {
+            IConnectionPoint pTmpConnectionPoint = null;
+            System.Guid tmpEventSourceIID;
+            System.Byte[] tmpByte0 = new System.Byte[16];
+            tmpByte0[0] = ((System.Byte)(164));
+            tmpByte0[1] = ((System.Byte)(179));
+            tmpByte0[2] = ((System.Byte)(32));
+            tmpByte0[3] = ((System.Byte)(245));
+            tmpByte0[4] = ((System.Byte)(128));
+            tmpByte0[5] = ((System.Byte)(110));
+            tmpByte0[6] = ((System.Byte)(218));
+            tmpByte0[7] = ((System.Byte)(17));
+            tmpByte0[8] = ((System.Byte)(180));
+            tmpByte0[9] = ((System.Byte)(29));
+            tmpByte0[10] = ((System.Byte)(0));
+            tmpByte0[11] = ((System.Byte)(17));
+            tmpByte0[12] = ((System.Byte)(17));
+            tmpByte0[13] = ((System.Byte)(113));
+            tmpByte0[14] = ((System.Byte)(52));
+            tmpByte0[15] = ((System.Byte)(45));
+            tmpEventSourceIID = new System.Guid(tmpByte0);
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpEventSourceIID, out pTmpConnectionPoint);
+            m_ConnectionPoint = ((IConnectionPoint)(pTmpConnectionPoint));
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        #region "Event CALTELIX.DocumentHostEvents_Event.OnClose "
+
+        public void add_OnClose(DocumentHostEvents_OnCloseEventHandler handler) {
+            DocumentHostEvents_SinkHelper aSinkHelper;
+            int aEventCookie;
+            bool lockTaken = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                aSinkHelper = new DocumentHostEvents_SinkHelper();
+                aEventCookie = 0;
+                m_ConnectionPoint.Advise(aSinkHelper, out aEventCookie);
+                aSinkHelper.m_dwCookie = aEventCookie;
+                aSinkHelper.m_OnCloseDelegate = handler;
+                m_aEventSinkHelpers.Add(aSinkHelper);
+            }
+            finally {
+                if (lockTaken) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+
+        }
+
+        public void remove_OnClose(DocumentHostEvents_OnCloseEventHandler handler) {
+            bool lockTaken = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((m_aEventSinkHelpers != null)) {
+                    int aListInitialCount = m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    if ((0 < aListInitialCount)) {
+                        do {
+                            DocumentHostEvents_SinkHelper aSinkHelper = ((DocumentHostEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((aSinkHelper.m_OnCloseDelegate != null) 
+                                        && aSinkHelper.m_OnCloseDelegate.Equals(handler))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
+                                if ((aListInitialCount > 1)) {
+                                    // This listener has been found and the helpers remains, let's leave
+                                    break;
+                                }
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                            i = (i + 1);
+                        }
+                        while ((i < aListInitialCount));
+                    }
+                }
+            }
+            finally {
+                if (lockTaken) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+
+        #endregion
+        #region "Event CALTELIX.DocumentHostEvents_Event.BeforeClose "
+
+        public void add_BeforeClose(DocumentHostEvents_BeforeCloseEventHandler handler) {
+            DocumentHostEvents_SinkHelper aSinkHelper;
+            int aEventCookie;
+            bool lockTaken = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                aSinkHelper = new DocumentHostEvents_SinkHelper();
+                aEventCookie = 0;
+                m_ConnectionPoint.Advise(aSinkHelper, out aEventCookie);
+                aSinkHelper.m_dwCookie = aEventCookie;
+                aSinkHelper.m_BeforeCloseDelegate = handler;
+                m_aEventSinkHelpers.Add(aSinkHelper);
+            }
+            finally {
+                if (lockTaken) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+
+        }
+
+        public void remove_BeforeClose(DocumentHostEvents_BeforeCloseEventHandler handler) {
+            bool lockTaken = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if ((m_aEventSinkHelpers != null)) {
+                    int aListInitialCount = m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    if ((0 < aListInitialCount)) {
+                        do {
+                            DocumentHostEvents_SinkHelper aSinkHelper = ((DocumentHostEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                            if (((aSinkHelper.m_BeforeCloseDelegate != null) 
+                                        && aSinkHelper.m_BeforeCloseDelegate.Equals(handler))) {
+                                m_aEventSinkHelpers.RemoveAt(i);
+                                m_ConnectionPoint.Unadvise(aSinkHelper.m_dwCookie);
+                                if ((aListInitialCount > 1)) {
+                                    // This listener has been found and the helpers remains, let's leave
+                                    break;
+                                }
+                                Marshal.ReleaseComObject(m_ConnectionPoint);
+                                m_ConnectionPoint = null;
+                                m_aEventSinkHelpers = null;
+                                break;
+                            }
+                            i = (i + 1);
+                        }
+                        while ((i < aListInitialCount));
+                    }
+                }
+            }
+            finally {
+                if (lockTaken) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+
+        #endregion
+        public DocumentHostEvents_EventProvider(object aObject) {
+            m_ConnectionPointContainer = ((IConnectionPointContainer)(aObject));
+        }
+        
+        public void Dispose() {
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace CALTELIX {
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Unlike the before-close callback, this one carries no Cancel flag.
+    /// </summary>
+    [ComVisibleAttribute(false)]
+    public delegate void ApplicationEvents_ReportOnCloseEventHandler(
+    [In][MarshalAs(UnmanagedType.Interface)] Report Report);
+}
