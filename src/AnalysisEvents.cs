@@ -36,10 +36,11 @@ namespace CALTELIX
         void BeforeStart();
 
         /// <summary>
-        /// Response is out, so every handler must assign it before returning.
+        /// Response is passed by ref: a handler's answer goes back, and with no handler it comes
+        /// back unchanged.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(6)]
-        void BeforeOutput([In, MarshalAs(UnmanagedType.IDispatch)] object Output, out AnalysisOutputResponse Response);
+        void BeforeOutput([In, MarshalAs(UnmanagedType.IDispatch)] object Output, [In, Out] ref AnalysisOutputResponse Response);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(7), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void End();

@@ -424,7 +424,7 @@ namespace CALTELIX
         // IDisposable
         public void Dispose(){
             // Runs the cleanup now, then keeps the GC from running it a second time.
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     } // class AnalysisEvents_EventProvider

@@ -29,12 +29,13 @@ namespace CALTELIX {
         void OnClose();
         
         /// <summary>
-        /// The handler supplies the data sheet through the out parameter. Because the value travels
-        /// back to the application, the marshalled interface type must remain _Spreadsheet.
+        /// The handler supplies the data sheet through the by-ref parameter, which comes back
+        /// unchanged when no handler is set. Because the value travels back to the application,
+        /// the marshalled interface type must remain _Spreadsheet.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         [DispId(3)]
-        void OnActiveDataSet([In] [MarshalAs(UnmanagedType.Interface)] _Application App, [MarshalAs(UnmanagedType.Interface)] out _Spreadsheet Spreadsheet);
+        void OnActiveDataSet([In] [MarshalAs(UnmanagedType.Interface)] _Application App, [In] [Out] [MarshalAs(UnmanagedType.Interface)] ref _Spreadsheet Spreadsheet);
         
         /// <summary>
         /// Mode is passed in both directions. The handler may overwrite it, and the application
@@ -46,20 +47,20 @@ namespace CALTELIX {
         void BeforeAddToWorkbook([In] [MarshalAs(UnmanagedType.IDispatch)] object Document, [In] [Out] ref WorkbookInsertOption Mode);
         
         /// <summary>
-        /// Same pattern as OnActiveDataSet, but the out value is an InputSpreadsheet. The two
+        /// Same pattern as OnActiveDataSet, but the by-ref value is an InputSpreadsheet. The two
         /// methods are separate dispatch ids and must not be merged.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         [DispId(5)]
-        void OnActiveInputDataSet([In] [MarshalAs(UnmanagedType.Interface)] _Application App, [MarshalAs(UnmanagedType.Interface)] out InputSpreadsheet Spreadsheet);
+        void OnActiveInputDataSet([In] [MarshalAs(UnmanagedType.Interface)] _Application App, [In] [Out] [MarshalAs(UnmanagedType.Interface)] ref InputSpreadsheet Spreadsheet);
         
         /// <summary>
-        /// CloseOption is out only. The application receives whatever value the handler assigns, so
-        /// every implementation has to set it before returning.
+        /// CloseOption is passed by ref. The application receives whatever value the handler
+        /// assigns, and the incoming option when no handler is set.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         [DispId(6)]
-        void BeforeClose(out ApplicationBeforeCloseOption CloseOption);
+        void BeforeClose([In] [Out] ref ApplicationBeforeCloseOption CloseOption);
         
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         [DispId(100)]
@@ -306,12 +307,12 @@ namespace CALTELIX {
         void AnalysisBeforeStart([In] [MarshalAs(UnmanagedType.Interface)] Analysis Analysis);
         
         /// <summary>
-        /// Response is out only and is read by the application for each Output object, so it must
-        /// be assigned on every call.
+        /// Response is passed by ref and is read by the application for each Output object; it
+        /// comes back unchanged when no handler is set.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         [DispId(406)]
-        void AnalysisBeforeOutput([In] [MarshalAs(UnmanagedType.Interface)] Analysis Analysis, [In] [MarshalAs(UnmanagedType.IDispatch)] object Output, out AnalysisOutputResponse Response);
+        void AnalysisBeforeOutput([In] [MarshalAs(UnmanagedType.Interface)] Analysis Analysis, [In] [MarshalAs(UnmanagedType.IDispatch)] object Output, [In] [Out] ref AnalysisOutputResponse Response);
         
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         [DispId(407)]
@@ -410,12 +411,12 @@ namespace CALTELIX {
         
         /// <summary>
         /// The four name and type arguments are marshalled as VARIANT structs, so each may hold an
-        /// array or be empty. Cancel is out only here, unlike the ref Cancel used elsewhere, so it
-        /// must be assigned on every call.
+        /// array or be empty. Cancel is passed by ref, as elsewhere, and comes back unchanged when no
+        /// handler is set.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         [DispId(521)]
-        void GraphOnGroupingSelect([In] [MarshalAs(UnmanagedType.IDispatch)] object Graph, [In] [MarshalAs(UnmanagedType.Struct)] object CategoryNames, [In] [MarshalAs(UnmanagedType.Struct)] object ClassNames, [In] [MarshalAs(UnmanagedType.Struct)] object Types, [In] [MarshalAs(UnmanagedType.Struct)] object Roles, [In] [MarshalAs(UnmanagedType.IDispatch)] object Plot, out bool Cancel);
+        void GraphOnGroupingSelect([In] [MarshalAs(UnmanagedType.IDispatch)] object Graph, [In] [MarshalAs(UnmanagedType.Struct)] object CategoryNames, [In] [MarshalAs(UnmanagedType.Struct)] object ClassNames, [In] [MarshalAs(UnmanagedType.Struct)] object Types, [In] [MarshalAs(UnmanagedType.Struct)] object Roles, [In] [MarshalAs(UnmanagedType.IDispatch)] object Plot, [In] [Out] ref bool Cancel);
         
         /// <summary>
         /// AxisID names the axis being moved. OldValue and NewValue let a handler compute the

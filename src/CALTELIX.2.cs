@@ -135,6 +135,38 @@ namespace CALTELIX
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6002000d)]
         public virtual extern void SetCommandTarget([In, MarshalAs(UnmanagedType.IUnknown)] object pTarget);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Open(BrowserWindowEvents_OpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Open(BrowserWindowEvents_OpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Activate(BrowserWindowEvents_ActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Activate(BrowserWindowEvents_ActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Deactivate(BrowserWindowEvents_DeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Deactivate(BrowserWindowEvents_DeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeRightClick(BrowserWindowEvents_BeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeRightClick(BrowserWindowEvents_BeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeClose(BrowserWindowEvents_BeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeClose(BrowserWindowEvents_BeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeSave(BrowserWindowEvents_BeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeSave(BrowserWindowEvents_BeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforePrint(BrowserWindowEvents_BeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforePrint(BrowserWindowEvents_BeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnClose(BrowserWindowEvents_OnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnClose(BrowserWindowEvents_OnCloseEventHandler handler);
     }
 
     /// <summary>

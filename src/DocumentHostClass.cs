@@ -56,5 +56,13 @@ namespace CALTELIX {
         [DispId(1610743828)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Synchronize();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnClose(DocumentHostEvents_OnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnClose(DocumentHostEvents_OnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeClose(DocumentHostEvents_BeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeClose(DocumentHostEvents_BeforeCloseEventHandler handler);
     }
 }

@@ -62,13 +62,13 @@ namespace CALTELIX
         /// Represents the Application object
         /// </summary>
         [DispId(1610743808)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         _Application Application
         {
             // Members of a ComImport interface must stay in this order, because calls bind by
             // vtable slot, so a member reordered, removed or inserted here calls the wrong native
             // method.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
 
@@ -77,10 +77,10 @@ namespace CALTELIX
         /// Application's, so keep it right after Application.
         /// </summary>
         [DispId(1610743809)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         _Application Parent
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
@@ -88,10 +88,10 @@ namespace CALTELIX
         /// Determines the graph name
         /// </summary>
         [DispId(1610743810)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Name
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
@@ -99,12 +99,12 @@ namespace CALTELIX
         /// Retrieves the collection of graphs
         /// </summary>
         [DispId(1610743811)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Graphs
         {
             // Graphs comes back as IDispatch typed as object, so its members can only be reached
             // late-bound, for example through dynamic or reflection.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
@@ -112,11 +112,11 @@ namespace CALTELIX
         /// Determines the style of the graph
         /// </summary>
         [DispId(1610743812)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GraphStyle
         {
             // The string marshals as a BSTR in both directions.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             // The setter marshals its value in only, as a BSTR.
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -129,11 +129,11 @@ namespace CALTELIX
         /// Sets the document style (by name)
         /// </summary>
         [DispId(1610743814)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string DocumentStyle
         {
             // DocumentStyle is a document style name, marshalled as a BSTR.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             // The new style name goes in only, as a BSTR.
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -146,11 +146,11 @@ namespace CALTELIX
         /// Return settings for standard graph parameters
         /// </summary>
         [DispId(1610743816)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         StatsGraphsOptions Options
         {
             // Options is read-only; change graph parameters on the returned object itself.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
@@ -158,12 +158,12 @@ namespace CALTELIX
         /// Perpoerty not usefull for macros
         /// </summary>
         [DispId(1610743817)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         SelectionCondition SelectionCondition
         {
             // The summary marks this property as not useful for macros; the getter returns the
             // interface as it is.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
 
@@ -171,12 +171,12 @@ namespace CALTELIX
         /// First category properties
         /// </summary>
         [DispId(1610743818)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         StatsGraphsCategory CategoryOne
         {
             // Both category getters return StatsGraphsCategory; CategoryOne and CategoryTwo differ
             // only in DispId.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
@@ -184,10 +184,10 @@ namespace CALTELIX
         /// Second category properties
         /// </summary>
         [DispId(1610743819)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         StatsGraphsCategory CategoryTwo
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
 
@@ -195,10 +195,10 @@ namespace CALTELIX
         /// Create overlaid profiles
         /// </summary>
         [DispId(1610743820)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool OverlaidCat
         {
             // In COM interop a bool marshals as VARIANT_BOOL by default.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             // The value goes in only; read it back through the getter to see what the native side
             // kept.
@@ -211,11 +211,11 @@ namespace CALTELIX
         /// Determines whether the graph is profiles of categorized variables or profiles of cases
         /// </summary>
         [DispId(1610809344)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         TypeOfCaseProfilePlot GraphType
         {
             // The DispIds jump here from the 1610743808 block to 1610809344; the members from here
             // on form a separate block, so keep both blocks as numbered.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -226,9 +226,9 @@ namespace CALTELIX
         /// Sets the curve fit to be plotted (if any)
         /// </summary>
         [DispId(1610809346)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         TypeOfFit FitType
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -256,11 +256,11 @@ namespace CALTELIX
         /// Determines whether points are displayed on the line or not
         /// </summary>
         [DispId(1610809350)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         Line2DPlotStyle DisplayPoint
         {
             // Uses the Line2DPlotStyle values, where 0 means automatic; in Line2DPlotStyleOld 0
             // means off, so the two enums must not be cast into each other.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -271,11 +271,11 @@ namespace CALTELIX
         /// Determines whether missing values are ignored when creating graph or stops with an error
         /// </summary>
         [DispId(1610809352)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IgnoreMissingData
         {
             // Per the summary, when this is false a missing value stops graph creation with an
             // error instead of being skipped.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -286,12 +286,12 @@ namespace CALTELIX
         /// Determines the visibility of the respective reference line
         /// </summary>
         [DispId(1610809354)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [IndexerName("RefLine")]
         bool this[[In()] RefLinePos idx]
         {
             // IndexerName exposes this indexer as RefLine to COM and to other languages; it is the
             // interface's only C# indexer, keyed by RefLinePos.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -328,18 +328,18 @@ namespace CALTELIX
         /// Represents the Application object
         /// </summary>
         [DispId(1610743808)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         _Application Application
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
 
         [DispId(1610743809)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         _Application Parent
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
 
@@ -348,9 +348,9 @@ namespace CALTELIX
         /// LinePattern values need a cast and are not checked against it.
         /// </summary>
         [DispId(1610743810)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         PlotLinePattern Pattern
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -361,10 +361,10 @@ namespace CALTELIX
         /// Gets/Sets the property
         /// </summary>
         [DispId(1610743812)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int ForegroundColor
         {
             // The color is a plain int, passed through to the native side without checking.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -375,9 +375,9 @@ namespace CALTELIX
         /// keep them as numbered, since dispatch calls use them.
         /// </summary>
         [DispId(1610743814)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int BackgroundColor
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -388,10 +388,10 @@ namespace CALTELIX
         /// Gets/Sets LinePlot Width
         /// </summary>
         [DispId(1610743816)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         double Width
         {
             // Width is a double passed through as is; this code applies no range.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -456,18 +456,18 @@ namespace CALTELIX
         /// Represents the Application object
         /// </summary>
         [DispId(1610743808)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         _Application Application
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
 
         [DispId(1610743809)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         _Application Parent
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
@@ -475,10 +475,10 @@ namespace CALTELIX
         /// Determines the graph name
         /// </summary>
         [DispId(1610743810)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Name
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
@@ -486,12 +486,12 @@ namespace CALTELIX
         /// Retrieves the collection of graphs
         /// </summary>
         [DispId(1610743811)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object Graphs
         {
             // Graphs is late-bound here as well; the compiler checks none of the member names used
             // on it.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
 
@@ -499,10 +499,10 @@ namespace CALTELIX
         /// Determines the style of the graph
         /// </summary>
         [DispId(1610743812)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GraphStyle
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -514,10 +514,10 @@ namespace CALTELIX
         /// Sets the document style (by name)
         /// </summary>
         [DispId(1610743814)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string DocumentStyle
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -529,10 +529,10 @@ namespace CALTELIX
         /// Return settings for standard graph parameters
         /// </summary>
         [DispId(1610743816)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         StatsGraphsOptions Options
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
@@ -540,10 +540,10 @@ namespace CALTELIX
         /// Perpoerty not usefull for macros
         /// </summary>
         [DispId(1610743817)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         SelectionCondition SelectionCondition
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
@@ -551,10 +551,10 @@ namespace CALTELIX
         /// First category properties
         /// </summary>
         [DispId(1610743818)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         StatsGraphsCategory CategoryOne
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
         
@@ -562,10 +562,10 @@ namespace CALTELIX
         /// Second category properties
         /// </summary>
         [DispId(1610743819)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         StatsGraphsCategory CategoryTwo
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
         }
 
@@ -573,10 +573,10 @@ namespace CALTELIX
         /// whether categories should be presented stacked or overlaid
         /// </summary>
         [DispId(1610743820)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool OverlaidCat
         {
             // The summary describes true as overlaid and false as stacked.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -587,11 +587,11 @@ namespace CALTELIX
         /// Determines the type of line plot
         /// </summary>
         [DispId(1610809344)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         TypeOfLinePlot GraphType
         {
             // Same DispId as LineCaseProfiles.GraphType, but the type is TypeOfLinePlot, not
             // TypeOfCaseProfilePlot; a value of one enum is not a value of the other.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -602,9 +602,9 @@ namespace CALTELIX
         /// Sets the curve fit to be plotted (if any)
         /// </summary>
         [DispId(1610809346)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         TypeOfFit FitType
         {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -631,10 +631,10 @@ namespace CALTELIX
         /// Determines the agregate span for a specified aggregated range-bar plot
         /// </summary>
         [DispId(1610809350)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int AggregateSpan
         {
             // AggregateSpan is a plain int with no range check on the managed side.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -645,10 +645,10 @@ namespace CALTELIX
         /// Determines whether within group aggregation should be displayed using range bars aka High-Low-Open-Close plot
         /// </summary>
         [DispId(1610809352)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool AggregateValueRangeBar
         {
             // Per the summary, true shows within-group aggregation as range bars.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -659,11 +659,11 @@ namespace CALTELIX
         /// Determines whether points are displayed on the line or not
         /// </summary>
         [DispId(1610809354)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         Line2DPlotStyle DisplayPoint
         {
             // DisplayPoint takes Line2DPlotStyle, not Line2DPlotStyleOld, whose numbers mean
             // different things.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -674,11 +674,11 @@ namespace CALTELIX
         /// Determines whether missing values are ignored when creating graph or stops with an error
         /// </summary>
         [DispId(1610809356)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IgnoreMissingData
         {
             // Same rule as in LineCaseProfiles: when this is false, missing data stops the graph
             // with an error.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -689,11 +689,11 @@ namespace CALTELIX
         /// Determines whether points that would be out of the plot frame because out of range should be discarded or connected to their nearest neighbors without disruption
         /// </summary>
         [DispId(1610809358)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool IgnoreOutOfFramePoints
         {
             // Per the summary, true discards points outside the frame; false connects them to
             // their nearest neighbours.
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [param: In()]
@@ -929,6 +929,62 @@ namespace CALTELIX
         [DispId(1610743842)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void DebugExecute([In()] bool bWaitForComplete, [In(), Optional, MarshalAs(UnmanagedType.Struct)] object Arg);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Open(MacroEvents_OpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Open(MacroEvents_OpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Activate(MacroEvents_ActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Activate(MacroEvents_ActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Deactivate(MacroEvents_DeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Deactivate(MacroEvents_DeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SelectionChanged(MacroEvents_SelectionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SelectionChanged(MacroEvents_SelectionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeRightClick(MacroEvents_BeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeRightClick(MacroEvents_BeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeClose(MacroEvents_BeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeClose(MacroEvents_BeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeSave(MacroEvents_BeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeSave(MacroEvents_BeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforePrint(MacroEvents_BeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforePrint(MacroEvents_BeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnClose(MacroEvents_OnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnClose(MacroEvents_OnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_Begin(MacroEvents_BeginEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_Begin(MacroEvents_BeginEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_End(MacroEvents_EndEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_End(MacroEvents_EndEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ErrorAlert(MacroEvents_ErrorAlertEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ErrorAlert(MacroEvents_ErrorAlertEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeAddToWorkbook(MacroEvents_BeforeAddToWorkbookEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeAddToWorkbook(MacroEvents_BeforeAddToWorkbookEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_CodeChanged(MacroEvents_CodeChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_CodeChanged(MacroEvents_CodeChangedEventHandler handler);
     }
 }
 #pragma warning restore 1591

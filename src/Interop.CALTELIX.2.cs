@@ -6437,12 +6437,12 @@ namespace CALTELIX
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         /// <summary>
-        /// Runs Finalize directly and then tells the garbage collector not to queue it, so that
+        /// Runs Finalize through reflection and then tells the garbage collector not to queue it, so that
         /// teardown happens once instead of again during collection.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

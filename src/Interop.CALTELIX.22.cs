@@ -419,6 +419,14 @@ namespace CALTELIX
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(1610743832)]
         public virtual extern void ImportXML([In()] [MarshalAs(UnmanagedType.Struct)] object xml);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnMaximumAssociationsExceeded(TextValuesManagerEvents_OnMaximumAssociationsExceededEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnMaximumAssociationsExceeded(TextValuesManagerEvents_OnMaximumAssociationsExceededEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnPerVariableMaxExceeded(TextValuesManagerEvents_OnPerVariableMaxExceededEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnPerVariableMaxExceeded(TextValuesManagerEvents_OnPerVariableMaxExceededEventHandler handler);
     }
     
     /// <summary>

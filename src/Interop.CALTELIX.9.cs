@@ -649,5 +649,377 @@ namespace CALTELIX {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern CALTELIX._Spreadsheet QueryDB([In(), MarshalAs(UnmanagedType.BStr)] string SQL, [In(), MarshalAs(UnmanagedType.BStr)] string ConnectionString, [Optional()] [DefaultParameterValue(false)] [In()] bool AQB, [Optional()] [DefaultParameterValue(0)] [In()] int CaseNo, [Optional()] [DefaultParameterValue(0)] [In(), MarshalAs(UnmanagedType.Struct)] object VarNo);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroBeforeClose(ApplicationEvents_MacroBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroBeforeClose(ApplicationEvents_MacroBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroBeforeSave(ApplicationEvents_MacroBeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroBeforeSave(ApplicationEvents_MacroBeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroBeforePrint(ApplicationEvents_MacroBeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroBeforePrint(ApplicationEvents_MacroBeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroOnClose(ApplicationEvents_MacroOnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroOnClose(ApplicationEvents_MacroOnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroBegin(ApplicationEvents_MacroBeginEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroBegin(ApplicationEvents_MacroBeginEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroEnd(ApplicationEvents_MacroEndEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroEnd(ApplicationEvents_MacroEndEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroErrorAlert(ApplicationEvents_MacroErrorAlertEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroErrorAlert(ApplicationEvents_MacroErrorAlertEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroCodeChanged(ApplicationEvents_MacroCodeChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroCodeChanged(ApplicationEvents_MacroCodeChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnInit(ApplicationEvents_OnInitEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnInit(ApplicationEvents_OnInitEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnClose(ApplicationEvents_OnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnClose(ApplicationEvents_OnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnActiveDataSet(ApplicationEvents_OnActiveDataSetEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnActiveDataSet(ApplicationEvents_OnActiveDataSetEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeAddToWorkbook(ApplicationEvents_BeforeAddToWorkbookEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeAddToWorkbook(ApplicationEvents_BeforeAddToWorkbookEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_OnActiveInputDataSet(ApplicationEvents_OnActiveInputDataSetEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_OnActiveInputDataSet(ApplicationEvents_OnActiveInputDataSetEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeClose(ApplicationEvents_BeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeClose(ApplicationEvents_BeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetNew(ApplicationEvents_SpreadsheetNewEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetNew(ApplicationEvents_SpreadsheetNewEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetOpen(ApplicationEvents_SpreadsheetOpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetOpen(ApplicationEvents_SpreadsheetOpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetActivate(ApplicationEvents_SpreadsheetActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetActivate(ApplicationEvents_SpreadsheetActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetDeactivate(ApplicationEvents_SpreadsheetDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetDeactivate(ApplicationEvents_SpreadsheetDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetSelectionChange(ApplicationEvents_SpreadsheetSelectionChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetSelectionChange(ApplicationEvents_SpreadsheetSelectionChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetBeforeDoubleClick(ApplicationEvents_SpreadsheetBeforeDoubleClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetBeforeDoubleClick(ApplicationEvents_SpreadsheetBeforeDoubleClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetBeforeRightClick(ApplicationEvents_SpreadsheetBeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetBeforeRightClick(ApplicationEvents_SpreadsheetBeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetDataChanged(ApplicationEvents_SpreadsheetDataChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetDataChanged(ApplicationEvents_SpreadsheetDataChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetStructureChanged(ApplicationEvents_SpreadsheetStructureChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetStructureChanged(ApplicationEvents_SpreadsheetStructureChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetBeforeClose(ApplicationEvents_SpreadsheetBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetBeforeClose(ApplicationEvents_SpreadsheetBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetBeforeSave(ApplicationEvents_SpreadsheetBeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetBeforeSave(ApplicationEvents_SpreadsheetBeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetBeforePrint(ApplicationEvents_SpreadsheetBeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetBeforePrint(ApplicationEvents_SpreadsheetBeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetOnClose(ApplicationEvents_SpreadsheetOnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetOnClose(ApplicationEvents_SpreadsheetOnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetOnQueryRunComplete(ApplicationEvents_SpreadsheetOnQueryRunCompleteEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetOnQueryRunComplete(ApplicationEvents_SpreadsheetOnQueryRunCompleteEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetOnQueryRunError(ApplicationEvents_SpreadsheetOnQueryRunErrorEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetOnQueryRunError(ApplicationEvents_SpreadsheetOnQueryRunErrorEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetBeforeDataChange(ApplicationEvents_SpreadsheetBeforeDataChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetBeforeDataChange(ApplicationEvents_SpreadsheetBeforeDataChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_SpreadsheetBeforeStructureChange(ApplicationEvents_SpreadsheetBeforeStructureChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_SpreadsheetBeforeStructureChange(ApplicationEvents_SpreadsheetBeforeStructureChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WorkbookNew(ApplicationEvents_WorkbookNewEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WorkbookNew(ApplicationEvents_WorkbookNewEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WorkbookOpen(ApplicationEvents_WorkbookOpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WorkbookOpen(ApplicationEvents_WorkbookOpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WorkbookActivate(ApplicationEvents_WorkbookActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WorkbookActivate(ApplicationEvents_WorkbookActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WorkbookDeactivate(ApplicationEvents_WorkbookDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WorkbookDeactivate(ApplicationEvents_WorkbookDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WorkbookSelectionChanged(ApplicationEvents_WorkbookSelectionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WorkbookSelectionChanged(ApplicationEvents_WorkbookSelectionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WorkbookBeforeRightClick(ApplicationEvents_WorkbookBeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WorkbookBeforeRightClick(ApplicationEvents_WorkbookBeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WorkbookBeforeClose(ApplicationEvents_WorkbookBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WorkbookBeforeClose(ApplicationEvents_WorkbookBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WorkbookBeforeSave(ApplicationEvents_WorkbookBeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WorkbookBeforeSave(ApplicationEvents_WorkbookBeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WorkbookBeforePrint(ApplicationEvents_WorkbookBeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WorkbookBeforePrint(ApplicationEvents_WorkbookBeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_WorkbookOnClose(ApplicationEvents_WorkbookOnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_WorkbookOnClose(ApplicationEvents_WorkbookOnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeInsertObject(ApplicationEvents_BeforeInsertObjectEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeInsertObject(ApplicationEvents_BeforeInsertObjectEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeMultiItemActivate(ApplicationEvents_BeforeMultiItemActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeMultiItemActivate(ApplicationEvents_BeforeMultiItemActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeMultiItemDisplay(ApplicationEvents_BeforeMultiItemDisplayEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeMultiItemDisplay(ApplicationEvents_BeforeMultiItemDisplayEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportNew(ApplicationEvents_ReportNewEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportNew(ApplicationEvents_ReportNewEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportOpen(ApplicationEvents_ReportOpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportOpen(ApplicationEvents_ReportOpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportActivate(ApplicationEvents_ReportActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportActivate(ApplicationEvents_ReportActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportDeactivate(ApplicationEvents_ReportDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportDeactivate(ApplicationEvents_ReportDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportSelectionChanged(ApplicationEvents_ReportSelectionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportSelectionChanged(ApplicationEvents_ReportSelectionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportBeforeRightClick(ApplicationEvents_ReportBeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportBeforeRightClick(ApplicationEvents_ReportBeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportBeforeClose(ApplicationEvents_ReportBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportBeforeClose(ApplicationEvents_ReportBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportBeforeSave(ApplicationEvents_ReportBeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportBeforeSave(ApplicationEvents_ReportBeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportBeforePrint(ApplicationEvents_ReportBeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportBeforePrint(ApplicationEvents_ReportBeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportOnClose(ApplicationEvents_ReportOnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportOnClose(ApplicationEvents_ReportOnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportBeforeAddToWorkbook(ApplicationEvents_ReportBeforeAddToWorkbookEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportBeforeAddToWorkbook(ApplicationEvents_ReportBeforeAddToWorkbookEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportEnterpriseLoad(ApplicationEvents_ReportEnterpriseLoadEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportEnterpriseLoad(ApplicationEvents_ReportEnterpriseLoadEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportEnterpriseAfterInsert(ApplicationEvents_ReportEnterpriseAfterInsertEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportEnterpriseAfterInsert(ApplicationEvents_ReportEnterpriseAfterInsertEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportEnterpriseBeforeOutput(ApplicationEvents_ReportEnterpriseBeforeOutputEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportEnterpriseBeforeOutput(ApplicationEvents_ReportEnterpriseBeforeOutputEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_ReportEnterpriseAfterOutput(ApplicationEvents_ReportEnterpriseAfterOutputEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_ReportEnterpriseAfterOutput(ApplicationEvents_ReportEnterpriseAfterOutputEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_AnalysisNew(ApplicationEvents_AnalysisNewEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_AnalysisNew(ApplicationEvents_AnalysisNewEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_AnalysisActivate(ApplicationEvents_AnalysisActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_AnalysisActivate(ApplicationEvents_AnalysisActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_AnalysisDeactivate(ApplicationEvents_AnalysisDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_AnalysisDeactivate(ApplicationEvents_AnalysisDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_AnalysisBeforeClose(ApplicationEvents_AnalysisBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_AnalysisBeforeClose(ApplicationEvents_AnalysisBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_AnalysisOnClose(ApplicationEvents_AnalysisOnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_AnalysisOnClose(ApplicationEvents_AnalysisOnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_AnalysisBeforeStart(ApplicationEvents_AnalysisBeforeStartEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_AnalysisBeforeStart(ApplicationEvents_AnalysisBeforeStartEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_AnalysisBeforeOutput(ApplicationEvents_AnalysisBeforeOutputEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_AnalysisBeforeOutput(ApplicationEvents_AnalysisBeforeOutputEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_AnalysisEnd(ApplicationEvents_AnalysisEndEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_AnalysisEnd(ApplicationEvents_AnalysisEndEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphNew(ApplicationEvents_GraphNewEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphNew(ApplicationEvents_GraphNewEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphOpen(ApplicationEvents_GraphOpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphOpen(ApplicationEvents_GraphOpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphActivate(ApplicationEvents_GraphActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphActivate(ApplicationEvents_GraphActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphDeactivate(ApplicationEvents_GraphDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphDeactivate(ApplicationEvents_GraphDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphSelectionChange(ApplicationEvents_GraphSelectionChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphSelectionChange(ApplicationEvents_GraphSelectionChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphBeforeDoubleClick(ApplicationEvents_GraphBeforeDoubleClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphBeforeDoubleClick(ApplicationEvents_GraphBeforeDoubleClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphBeforeRightClick(ApplicationEvents_GraphBeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphBeforeRightClick(ApplicationEvents_GraphBeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphBeforeClose(ApplicationEvents_GraphBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphBeforeClose(ApplicationEvents_GraphBeforeCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphBeforeSave(ApplicationEvents_GraphBeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphBeforeSave(ApplicationEvents_GraphBeforeSaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphBeforePrint(ApplicationEvents_GraphBeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphBeforePrint(ApplicationEvents_GraphBeforePrintEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphOnClose(ApplicationEvents_GraphOnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphOnClose(ApplicationEvents_GraphOnCloseEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphOnEODragSelect(ApplicationEvents_GraphOnEODragSelectEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphOnEODragSelect(ApplicationEvents_GraphOnEODragSelectEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphOnEODrag(ApplicationEvents_GraphOnEODragEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphOnEODrag(ApplicationEvents_GraphOnEODragEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphOnEODragEnd(ApplicationEvents_GraphOnEODragEndEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphOnEODragEnd(ApplicationEvents_GraphOnEODragEndEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphCaseStatesChange(ApplicationEvents_GraphCaseStatesChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphCaseStatesChange(ApplicationEvents_GraphCaseStatesChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphOnToolTipDisplay(ApplicationEvents_GraphOnToolTipDisplayEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphOnToolTipDisplay(ApplicationEvents_GraphOnToolTipDisplayEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphOnPointSelect(ApplicationEvents_GraphOnPointSelectEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphOnPointSelect(ApplicationEvents_GraphOnPointSelectEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphOnScaleChange(ApplicationEvents_GraphOnScaleChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphOnScaleChange(ApplicationEvents_GraphOnScaleChangeEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphOnGroupingSelect(ApplicationEvents_GraphOnGroupingSelectEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphOnGroupingSelect(ApplicationEvents_GraphOnGroupingSelectEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_GraphOnReferenceLineMoved(ApplicationEvents_GraphOnReferenceLineMovedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_GraphOnReferenceLineMoved(ApplicationEvents_GraphOnReferenceLineMovedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroNew(ApplicationEvents_MacroNewEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroNew(ApplicationEvents_MacroNewEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroOpen(ApplicationEvents_MacroOpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroOpen(ApplicationEvents_MacroOpenEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroActivate(ApplicationEvents_MacroActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroActivate(ApplicationEvents_MacroActivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroDeactivate(ApplicationEvents_MacroDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroDeactivate(ApplicationEvents_MacroDeactivateEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroSelectionChanged(ApplicationEvents_MacroSelectionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroSelectionChanged(ApplicationEvents_MacroSelectionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void add_MacroBeforeRightClick(ApplicationEvents_MacroBeforeRightClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void remove_MacroBeforeRightClick(ApplicationEvents_MacroBeforeRightClickEventHandler handler);
     }
 }

@@ -1154,6 +1154,31 @@ namespace CALTELIX
 				}
 			}
 		}
+		// WorkbookEvents_Event declares add_/remove_ methods; each forwards to the event above.
+		void WorkbookEvents_Event.add_Open(WorkbookEvents_OpenEventHandler handler) { Open += handler; }
+		void WorkbookEvents_Event.remove_Open(WorkbookEvents_OpenEventHandler handler) { Open -= handler; }
+		void WorkbookEvents_Event.add_Activate(WorkbookEvents_ActivateEventHandler handler) { Activate += handler; }
+		void WorkbookEvents_Event.remove_Activate(WorkbookEvents_ActivateEventHandler handler) { Activate -= handler; }
+		void WorkbookEvents_Event.add_Deactivate(WorkbookEvents_DeactivateEventHandler handler) { Deactivate += handler; }
+		void WorkbookEvents_Event.remove_Deactivate(WorkbookEvents_DeactivateEventHandler handler) { Deactivate -= handler; }
+		void WorkbookEvents_Event.add_SelectionChanged(WorkbookEvents_SelectionChangedEventHandler handler) { SelectionChanged += handler; }
+		void WorkbookEvents_Event.remove_SelectionChanged(WorkbookEvents_SelectionChangedEventHandler handler) { SelectionChanged -= handler; }
+		void WorkbookEvents_Event.add_BeforeRightClick(WorkbookEvents_BeforeRightClickEventHandler handler) { BeforeRightClick += handler; }
+		void WorkbookEvents_Event.remove_BeforeRightClick(WorkbookEvents_BeforeRightClickEventHandler handler) { BeforeRightClick -= handler; }
+		void WorkbookEvents_Event.add_BeforeClose(WorkbookEvents_BeforeCloseEventHandler handler) { BeforeClose += handler; }
+		void WorkbookEvents_Event.remove_BeforeClose(WorkbookEvents_BeforeCloseEventHandler handler) { BeforeClose -= handler; }
+		void WorkbookEvents_Event.add_BeforeSave(WorkbookEvents_BeforeSaveEventHandler handler) { BeforeSave += handler; }
+		void WorkbookEvents_Event.remove_BeforeSave(WorkbookEvents_BeforeSaveEventHandler handler) { BeforeSave -= handler; }
+		void WorkbookEvents_Event.add_BeforePrint(WorkbookEvents_BeforePrintEventHandler handler) { BeforePrint += handler; }
+		void WorkbookEvents_Event.remove_BeforePrint(WorkbookEvents_BeforePrintEventHandler handler) { BeforePrint -= handler; }
+		void WorkbookEvents_Event.add_OnClose(WorkbookEvents_OnCloseEventHandler handler) { OnClose += handler; }
+		void WorkbookEvents_Event.remove_OnClose(WorkbookEvents_OnCloseEventHandler handler) { OnClose -= handler; }
+		void WorkbookEvents_Event.add_BeforeInsertObject(WorkbookEvents_BeforeInsertObjectEventHandler handler) { BeforeInsertObject += handler; }
+		void WorkbookEvents_Event.remove_BeforeInsertObject(WorkbookEvents_BeforeInsertObjectEventHandler handler) { BeforeInsertObject -= handler; }
+		void WorkbookEvents_Event.add_BeforeMultiItemActivate(WorkbookEvents_BeforeMultiItemActivateEventHandler handler) { BeforeMultiItemActivate += handler; }
+		void WorkbookEvents_Event.remove_BeforeMultiItemActivate(WorkbookEvents_BeforeMultiItemActivateEventHandler handler) { BeforeMultiItemActivate -= handler; }
+		void WorkbookEvents_Event.add_BeforeMultiItemDisplay(WorkbookEvents_BeforeMultiItemDisplayEventHandler handler) { BeforeMultiItemDisplay += handler; }
+		void WorkbookEvents_Event.remove_BeforeMultiItemDisplay(WorkbookEvents_BeforeMultiItemDisplayEventHandler handler) { BeforeMultiItemDisplay -= handler; }
 		/// <summary>
 		/// The cast throws InvalidCastException when container does not implement
 		/// IConnectionPointContainer. No connection point is looked up until the first add.
@@ -1165,9 +1190,9 @@ namespace CALTELIX
 
 		public void Dispose()
 		{
-			// Finalize is called directly here. SuppressFinalize then keeps the runtime from
+			// Finalize is called through reflection here. SuppressFinalize then keeps the runtime from
 			// calling it again for this instance.
-			Finalize();
+			this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}//_EventProvider

@@ -158,7 +158,7 @@ namespace CALTELIX
         // IDisposable
         public void Dispose(){
             // Runs the cleanup now, then keeps the GC from running it again.
-            Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     } // class TextValuesManagerEvents_EventProvider
