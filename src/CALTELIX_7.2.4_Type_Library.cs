@@ -959,6 +959,24 @@ namespace CALTELIX
         {
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) connectionPointContainer;
         }
+        ~DBTableEvents_EventProvider()
+        {
+            // Unadvises every sink still advised and releases the connection point, so that a later
+            // add starts over. This runs on the collector's thread, so no exception may leave it.
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (DBTableEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        try { m_ConnectionPoint.Unadvise(helper.m_dwCookie); } catch (System.Exception) { }
+                    }
+                    try { System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint); } catch (System.Exception) { }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
 
         /// <summary>
         /// Runs the finalizer's cleanup now through reflection. SuppressFinalize then keeps the

@@ -186,6 +186,24 @@ namespace CALTELIX
         {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(punkContainer));
         }
+        ~ProgressBarEvents_EventProvider()
+        {
+            // Unadvises every sink still advised and releases the connection point, so that a later
+            // add starts over. This runs on the collector's thread, so no exception may leave it.
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (ProgressBarEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        try { m_ConnectionPoint.Unadvise(helper.m_dwCookie); } catch (System.Exception) { }
+                    }
+                    try { System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint); } catch (System.Exception) { }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
         public void Dispose()
         {
             // The finalizer logic is invoked through reflection, and finalization is then

@@ -846,11 +846,33 @@ namespace CALTELIX
         {
             m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
+        ~ReportEvents_EventProvider()
+        {
+            // Unadvises every sink still advised and releases the connection point, so that a later
+            // add starts over. This runs on the collector's thread, so no exception may leave it.
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (ReportEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        try { m_ConnectionPoint.Unadvise(helper.m_dwCookie); } catch (System.Exception) { }
+                    }
+                    try { System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint); } catch (System.Exception) { }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
         /// <summary>
-        /// Dispose only suppresses finalization. It neither unadvises sinks nor releases the
-        /// connection point; that happens only when every handler has been removed.
+        /// Runs the finalizer's cleanup now, which unadvises every sink and releases the
+        /// connection point, then keeps the collector from running it a second time.
         /// </summary>
-        public void Dispose() { GC.SuppressFinalize(this); }
+        public void Dispose()
+        {
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            GC.SuppressFinalize(this);
+        }
     }
 #pragma warning restore CA1050
 #pragma warning restore CA1816

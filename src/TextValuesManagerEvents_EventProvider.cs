@@ -154,6 +154,24 @@ namespace CALTELIX
             // Only casts. It throws here if the object is not a connection-point container.
             m_ConnectionPointContainer = (IConnectionPointContainer)ConnectionPointContainer;
         }
+        ~TextValuesManagerEvents_EventProvider()
+        {
+            // Unadvises every sink still advised and releases the connection point, so that a later
+            // add starts over. This runs on the collector's thread, so no exception may leave it.
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (TextValuesManagerEvents_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        try { m_ConnectionPoint.Unadvise(helper.m_dwCookie); } catch (System.Exception) { }
+                    }
+                    try { System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint); } catch (System.Exception) { }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
 
         // IDisposable
         public void Dispose(){

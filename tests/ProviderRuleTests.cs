@@ -117,5 +117,30 @@ namespace CALTELIX.Tests
             EventCase e = Events(eventInterface)[0];
             Assert.Throws<InvalidCastException>(() => e.NewProvider(new object()));
         }
+
+        [Theory]
+        [MemberData(nameof(Sources))]
+        public void DisposeUnadvisesEverySinkAndReleasesTheConnectionPoint(string eventInterface)
+        {
+            EventCase[] events = Events(eventInterface);
+            EventCase first = events[0], last = events[events.Length - 1];
+            EventSource source;
+            object provider = first.NewProvider(out source);
+            ((IDisposable)provider).Dispose();
+            Assert.Equal(0, source.LookupCount);
+
+            Recorder recorder = new Recorder();
+            first.Add(provider, recorder.Handler(first.HandlerType));
+            last.Add(provider, recorder.Handler(last.HandlerType));
+            ((IDisposable)provider).Dispose();
+            Assert.Equal(0, source.AdvisedCount);
+            Assert.True(source.ConnectionPointReleased);
+            first.Raise(source, first.Arguments());
+            Assert.Empty(recorder.Calls);
+
+            first.Add(provider, recorder.Handler(first.HandlerType));
+            Assert.Equal(2, source.LookupCount);
+            Assert.Equal(1, source.AdvisedCount);
+        }
     }
 }
