@@ -22,7 +22,6 @@ namespace CALTELIX.Tests
 
         public Type HandlerType { get { return EventInterface.GetMethod("add_" + Name).GetParameters()[0].ParameterType; } }
         public MethodInfo SourceMethod { get { return SourceInterface.GetMethod(Name); } }
-        public bool HasByRef { get { return SourceMethod.GetParameters().Any(p => p.ParameterType.IsByRef); } }
 
         public override string ToString() { return SourceInterface.Name + "." + Name; }
 
@@ -31,6 +30,12 @@ namespace CALTELIX.Tests
             return typeof(ReportEvents_Event).Assembly.GetTypes()
                 .Where(t => t.IsInterface && Attribute.IsDefined(t, typeof(ComEventInterfaceAttribute)))
                 .OrderBy(t => t.Name);
+        }
+
+        /// <summary>Every event of the X_Event interface named <paramref name="eventInterface"/>.</summary>
+        public static EventCase[] Of(string eventInterface)
+        {
+            return Of(EventInterfaces().Single(t => t.Name == eventInterface)).ToArray();
         }
 
         public static IEnumerable<EventCase> Of(Type eventInterface)
@@ -50,9 +55,7 @@ namespace CALTELIX.Tests
         /// <summary>The provider the runtime's step makes for <paramref name="comObject"/>.</summary>
         public object NewProvider(object comObject)
         {
-            MethodInfo step = typeof(ComEventRuntime).GetMethod("Provider").MakeGenericMethod(EventInterface);
-            try { return step.Invoke(null, new object[] { comObject }); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
+            return Invoke(typeof(ComEventRuntime).GetMethod("Provider").MakeGenericMethod(EventInterface), null, comObject);
         }
 
         public void Add(object provider, Delegate handler) { Call("add_", provider, handler); }
@@ -60,7 +63,13 @@ namespace CALTELIX.Tests
 
         private void Call(string prefix, object provider, Delegate handler)
         {
-            try { EventInterface.GetMethod(prefix + Name).Invoke(provider, new object[] { handler }); }
+            Invoke(EventInterface.GetMethod(prefix + Name), provider, handler);
+        }
+
+        /// <summary>Calls by reflection and lets the callee's own exception out; by-ref values come back in args.</summary>
+        private static object Invoke(MethodInfo method, object target, params object[] args)
+        {
+            try { return method.Invoke(target, args); }
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
@@ -73,11 +82,7 @@ namespace CALTELIX.Tests
         /// <summary>Raises the event with <paramref name="args"/>; by-ref values come back in it.</summary>
         public object[] Raise(EventSource source, object[] args)
         {
-            source.Raise<object>(sink =>
-            {
-                try { SourceMethod.Invoke(sink, args); }
-                catch (TargetInvocationException e) { throw e.InnerException; }
-            });
+            source.Raise<object>(sink => Invoke(SourceMethod, sink, args));
             return args;
         }
     }

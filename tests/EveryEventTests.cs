@@ -21,7 +21,7 @@ namespace CALTELIX.Tests
         [MemberData(nameof(Sources))]
         public void EachEventReachesOnlyItsOwnHandlerAndItsRemoveUnadvisesItsOwnSink(string eventInterface)
         {
-            EventCase[] events = EventCase.Of(EventCase.EventInterfaces().Single(t => t.Name == eventInterface)).ToArray();
+            EventCase[] events = EventCase.Of(eventInterface);
             List<string> faults = new List<string>();
             for (int e = 0; e < events.Length; e++)
             {

@@ -19,16 +19,11 @@ namespace CALTELIX.Tests
             return EveryEventTests.Sources();
         }
 
-        private static EventCase[] Events(string eventInterface)
-        {
-            return EventCase.Of(EventCase.EventInterfaces().Single(t => t.Name == eventInterface)).ToArray();
-        }
-
         [Theory]
         [MemberData(nameof(Sources))]
         public void SameHandlerAddedTwiceRunsTwiceAndNeedsTwoRemoves(string eventInterface)
         {
-            EventCase e = Events(eventInterface)[0];
+            EventCase e = EventCase.Of(eventInterface)[0];
             EventSource source;
             object provider = e.NewProvider(out source);
             Recorder recorder = new Recorder();
@@ -53,7 +48,7 @@ namespace CALTELIX.Tests
         [MemberData(nameof(Sources))]
         public void RemovingAHandlerNeverAddedOrBeforeAnyAddChangesNothing(string eventInterface)
         {
-            EventCase e = Events(eventInterface)[0];
+            EventCase e = EventCase.Of(eventInterface)[0];
             EventSource source;
             object provider = e.NewProvider(out source);
             Recorder recorder = new Recorder();
@@ -74,7 +69,7 @@ namespace CALTELIX.Tests
         [MemberData(nameof(Sources))]
         public void AfterTheLastRemoveTheNextAddLooksTheConnectionPointUpAgain(string eventInterface)
         {
-            EventCase[] events = Events(eventInterface);
+            EventCase[] events = EventCase.Of(eventInterface);
             EventCase first = events[0], last = events[events.Length - 1];
             EventSource source;
             object provider = first.NewProvider(out source);
@@ -98,7 +93,7 @@ namespace CALTELIX.Tests
         [MemberData(nameof(Sources))]
         public void AContainerWithoutTheConnectionPointMakesAddThrowAndALaterAddTriesAgain(string eventInterface)
         {
-            EventCase e = Events(eventInterface)[0];
+            EventCase e = EventCase.Of(eventInterface)[0];
             EventSource other = new EventSource(typeof(IDisposable));
             object provider = e.NewProvider(other);
             Delegate handler = new Recorder().Handler(e.HandlerType);
@@ -114,7 +109,7 @@ namespace CALTELIX.Tests
         [MemberData(nameof(Sources))]
         public void AnObjectThatIsNotAConnectionPointContainerFailsWhenTheProviderIsMade(string eventInterface)
         {
-            EventCase e = Events(eventInterface)[0];
+            EventCase e = EventCase.Of(eventInterface)[0];
             Assert.Throws<InvalidCastException>(() => e.NewProvider(new object()));
         }
 
@@ -122,7 +117,7 @@ namespace CALTELIX.Tests
         [MemberData(nameof(Sources))]
         public void DisposeUnadvisesEverySinkAndReleasesTheConnectionPoint(string eventInterface)
         {
-            EventCase[] events = Events(eventInterface);
+            EventCase[] events = EventCase.Of(eventInterface);
             EventCase first = events[0], last = events[events.Length - 1];
             EventSource source;
             object provider = first.NewProvider(out source);
