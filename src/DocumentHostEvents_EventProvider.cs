@@ -165,6 +165,9 @@ namespace CALTELIX {
         }
         ~DocumentHostEvents_EventProvider()
         {
+            // At shutdown the runtime may already have released the connection point's wrapper,
+            // and Mono aborts on a call through it; Dispose runs this body before any shutdown.
+            if (System.Environment.HasShutdownStarted) return;
             // Unadvises every sink still advised and releases the connection point, so that a later
             // add starts over. This runs on the collector's thread, so no exception may leave it.
             lock (this)
