@@ -8,6 +8,9 @@ using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using CALTELIX.StandIn;
 
+// Mono is not safe when several threads hand managed objects to COM at once: one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace CALTELIX.Tests
 {
     /// <summary>
