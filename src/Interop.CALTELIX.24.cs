@@ -249,12 +249,13 @@ namespace CALTELIX
   }
 
   /// <summary>
-  /// Dual interface for controlling a running analysis; only these five members are declared, at
-  /// the DispIds the package assigns.
+  /// Dual interface for controlling a running analysis; only these five members are declared, so
+  /// calls go through IDispatch at the DispIds the package assigns, not through vtable slots.
   /// </summary>
   [ComImport]
   [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("C9E2A012-3D45-11D4-9FF4-00C04FA0D540")]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   public interface _Analysis
   {
     /// <summary>
