@@ -8,7 +8,8 @@ namespace CALTELIX
     /// Default interface of NamedPropertiesClass: its members in the class's order, with its
     /// DispIds. The IID is newly generated, not the type library's.
     /// </summary>
-    [ComImport, Guid("5D4C47AB-8A86-4298-BD33-E9EA7CBA79CF"), TypeLibType((short)4160)]
+    [ComImport, Guid("5D4C47AB-8A86-4298-BD33-E9EA7CBA79CF"), TypeLibType((short)4160),
+        InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface INamedProperties : IEnumerable
     {
         [DispId(-4), TypeLibFunc((short)1), MethodImpl(MethodImplOptions.InternalCall)]

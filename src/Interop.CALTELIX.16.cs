@@ -321,6 +321,7 @@ namespace CALTELIX
     /// application's type library.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("623047F0-8D34-4FE7-A623-2D67090693B1")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ReportObject
     {
         [DispId(0x60020000)]

@@ -5,11 +5,11 @@ namespace CALTELIX
     using System.Runtime.InteropServices;    
 
     /// <summary>
-    /// COM imports this as a dual interface, so calls can bind by DispId or by vtable slot. The
-    /// vtable slots follow the order of the members below, so inserting, removing or reordering
-    /// members shifts every later slot.
+    /// A dual interface in the type library, of which only some members are declared here, so
+    /// calls go through IDispatch by DispId, not through vtable slots.
     /// </summary>
     [ComImport, TypeLibType((short) 0x1040), Guid("C9E2A000-3D45-11D4-9FF4-00C04FA0D540")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _Application
     {
         /// <summary>
@@ -53,8 +53,7 @@ namespace CALTELIX
         [DispId(0x60020048), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)]
         _Spreadsheet ImportTextFixed([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In] int nbVars, [In] int nbCases, [Optional, DefaultParameterValue(1), In] int startImport, [Optional, In, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string formatStatement, [In, Optional, DefaultParameterValue(false)] bool bCaseNamesFromFirstColumn);
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member as hidden in the type library. It stays callable and
-        /// keeps its vtable slot.
+        /// TypeLibFunc 0x40 marks this member as hidden in the type library. It stays callable.
         /// </summary>
         [DispId(0x60020049), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName] [return: MarshalAs(UnmanagedType.IUnknown)]
 		object get_ExternalService([In] Guid ServiceClassID);

@@ -30,6 +30,7 @@ namespace CALTELIX
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("C9E2A0B0-3D45-11D4-9FF4-00C04FA0D540")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _BrowserWindow
     {
         /// <summary>

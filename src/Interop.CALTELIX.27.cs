@@ -4,12 +4,12 @@ namespace CALTELIX {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// COM interface over the data-table object. The runtime builds the native call table from
-    /// member declaration order, so members must not be reordered, inserted or removed. Doing so
-    /// would send calls to the wrong native slot even though the DispIds stay correct.
+    /// COM interface over the data-table object. Only some members of the dual interface are
+    /// declared, so calls go through IDispatch at each member's DispId, not through vtable slots.
     /// </summary>
     [Guid("C9E2A06C-3D45-11D4-9FF4-00C04FA0D540")]
     [TypeLibType(4160)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface _DBTable {
         /// <summary>

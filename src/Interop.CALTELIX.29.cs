@@ -16,12 +16,12 @@ namespace CALTELIX
     }
     
     /// <summary>
-    /// The member order in a dual, ComImport interface must match the slot order of the native
-    /// vtable. Inserting, removing or reordering members here makes early-bound calls land on the
-    /// wrong native method, even when every DispId is still correct.
+    /// Only some members of this dual interface are declared, so calls go through IDispatch at
+    /// each member's DispId, not through vtable slots; every DispId must match the type library.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("C9E2A063-3D45-11D4-9FF4-00C04FA0D540")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _InputDescriptor
     {
@@ -328,6 +328,7 @@ namespace CALTELIX
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("C9E2A058-3D45-11D4-9FF4-00C04FA0D540")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _ProgressBar
     {
@@ -345,7 +346,7 @@ namespace CALTELIX
         
         /// <summary>
         /// FRestricted and FHidden keep this member out of scripting and browser views. It stays
-        /// callable through the vtable, however.
+        /// callable, however.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743822)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -363,6 +364,7 @@ namespace CALTELIX
     
     [System.Runtime.InteropServices.GuidAttribute("C9E2A010-3D45-11D4-9FF4-00C04FA0D540")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _Macro
     {

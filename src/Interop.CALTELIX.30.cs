@@ -8,14 +8,13 @@ namespace CALTELIX
     [System.Runtime.InteropServices.GuidAttribute("C9E2A019-3D45-11D4-9FF4-00C04FA0D540")]
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _Report
     {
         
         /// <summary>
-        /// In a ComImport interface, the order in which members are declared fixes their slots in
-        /// the COM vtable. Inserting, removing or reordering members here would make calls land on
-        /// the wrong native method, so new members must match the type library's order. The
-        /// dispatch ids must also match the library exactly.
+        /// Only some members of this dual interface are declared, so calls go through IDispatch and
+        /// the dispatch ids must match the library exactly.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743817)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

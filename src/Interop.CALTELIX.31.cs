@@ -3,13 +3,12 @@
 namespace CALTELIX
 {
     /// <summary>
-    /// COM binding for one spreadsheet. Because the interface is ComImport, the runtime calls
-    /// members through slots taken from their declaration order. Inserting, removing or reordering
-    /// members shifts every later slot and sends calls to the wrong native method. Keep new members
-    /// at the end and leave the existing order untouched.
+    /// COM binding for one spreadsheet. Only some members of the dual interface are declared, so
+    /// calls go through IDispatch at each member's DispId, not through vtable slots.
     /// </summary>
     [System.Runtime.InteropServices.Guid("C9E2A006-3D45-11D4-9FF4-00C04FA0D540")]
     [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImport()]
     public interface _Spreadsheet
     {

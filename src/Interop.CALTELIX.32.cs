@@ -32,12 +32,13 @@ namespace CALTELIX
     }
 
     /// <summary>
-    /// Dual interface: early-bound calls go through the vtable, so member order here must not
-    /// change even though each member also carries a DispId.
+    /// Dual interface of which only some members are declared, so calls go through IDispatch at
+    /// each member's DispId, not through vtable slots.
     /// </summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("C9E2A015-3D45-11D4-9FF4-00C04FA0D540")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _Workbook
     {
         [DispId(1610743817)]
@@ -182,6 +183,7 @@ namespace CALTELIX
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("C9E2A065-3D45-11D4-9FF4-00C04FA0D540")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _StaDocCollection : IEnumerable
     {
         /// <summary>

@@ -572,11 +572,12 @@ namespace CALTELIX
 
   /// <summary>
   /// The marshalled signatures here are fixed. Changing a parameter type or the return type would
-  /// break the call into the vtable.
+  /// break the call.
   /// </summary>
   [ComImport]
   [TypeLibType((short) 4160)]
   [Guid("C9E2A086-3D45-11D4-9FF4-00C04FA0D540")]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
   public interface IProcessMD
   {
     [DispId(0x60020000)]
@@ -584,8 +585,8 @@ namespace CALTELIX
     void Reset();
     
     /// <summary>
-    /// The DispId jumps from Reset to Run, but the vtable slot still comes from the declaration
-    /// order, and Run is declared second.
+    /// The DispId jumps from Reset to Run: the members between are not declared, so calls go
+    /// through IDispatch by DispId, not through vtable slots.
     /// </summary>
     [DispId(0x60020022)]
     [MethodImpl(MethodImplOptions.InternalCall)]

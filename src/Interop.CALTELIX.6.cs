@@ -8,11 +8,11 @@ namespace CALTELIX
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 4160 is FDual | FDispatchable, so this can be called through the vtable or
-    /// through IDispatch by DispId. For ComImport interfaces the order of members sets the vtable
-    /// slots, so members must not be reordered, added in the middle or removed.
+    /// TypeLibType 4160 is FDual | FDispatchable. Only some of the members are declared, so calls
+    /// go through IDispatch by DispId, not through vtable slots.
     /// </summary>
     [ComImport, Guid("C9E2A089-3D45-11D4-9FF4-00C04FA0D540"), TypeLibType(4160)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IProject
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -57,6 +57,7 @@ namespace CALTELIX
     }
 
     [ComImport, Guid("C9E2A09A-3D45-11D4-9FF4-00C04FA0D540"), TypeLibType(4160)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IRules
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -111,6 +112,7 @@ namespace CALTELIX
     /// DefaultMember names Value, but no Value member is declared on this interface.
     /// </summary>
     [ComImport, TypeLibType((short) 4160), DefaultMember("Value"), Guid("C9E2A07E-3D45-11D4-9FF4-00C04FA0D540")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IStaCaseState
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -154,6 +156,7 @@ namespace CALTELIX
     }
 
     [ComImport, Guid("C9E2A072-3D45-11D4-9FF4-00C04FA0D540"), TypeLibType(4160)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITextValuesManager
     {
         /// <summary>

@@ -9,6 +9,7 @@ namespace CALTELIX
     /// calls reach the wrong member.
     /// </summary>
     [ComImport, Guid("F520B3A3-6E80-11DA-B41D-00111171342D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DocumentHost
     {
         [DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)]

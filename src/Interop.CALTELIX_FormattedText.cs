@@ -10,6 +10,7 @@ namespace CALTELIX
     /// resolves through dispatch.
     /// </summary>
     [ComImport, Guid("C9E2A071-3D45-11D4-9FF4-00C04FA0D540"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Text")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _FormattedText
     {
         /// <summary>
