@@ -169,19 +169,19 @@ namespace CALTELIX
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint _ConnectionPoint = null;
-			Guid _GUID = new Guid(0xc9e2a05c, 0x3d45, 0x11d4, 0x9f, 0xf4, 0, 0xc0, 0x4f, 160, 0xd5, 0x40);
+			IConnectionPoint connectionPoint = null;
+			Guid guid = new Guid(0xc9e2a05c, 0x3d45, 0x11d4, 0x9f, 0xf4, 0, 0xc0, 0x4f, 160, 0xd5, 0x40);
 			// The interface ID picks which outgoing interface's connection point the container
 			// returns. Every sink advised here is called through that interface.
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref _GUID, out _ConnectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)_ConnectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
 		public void add_Open(MacroEvents_OpenEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			// add_ and remove_ calls on one provider run one at a time. The sink methods do not
 			// take this lock.
@@ -193,26 +193,26 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
 				// Advise comes before the helper is stored. If it throws, nothing is added to the
 				// list and no cookie is kept.
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
 				// The delegate is set after Advise, and the sink methods take no lock. An event
 				// that arrives before this line sees a null field and is dropped.
-				_MacroEvents_SinkHelper.m_OpenDelegate = value;
+				helper.m_OpenDelegate = value;
 				// Each add creates its own helper and its own advise, even for a handler already
 				// present. The list order decides which duplicate a later remove finds first.
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
 		public void remove_Open(MacroEvents_OpenEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
@@ -223,34 +223,34 @@ namespace CALTELIX
 					// Taken once before the loop and never refreshed. This is sound only because
 					// the loop breaks right after the single RemoveAt, so the indexer is never
 					// read past the shrunk list.
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
 							// Delegate Equals compares target and method, so a new delegate built
 							// from the same method and instance matches the one that was added. A
 							// null value never matches, so removing null does nothing. A helper
 							// that holds a different event's delegate is skipped, because only
 							// this event's field is tested.
-							if ((_MacroEvents_SinkHelper.m_OpenDelegate != null) && _MacroEvents_SinkHelper.m_OpenDelegate.Equals(value))
+							if ((helper.m_OpenDelegate != null) && helper.m_OpenDelegate.Equals(value))
 							{
 								// The helper leaves the list before Unadvise is called, so it is
 								// gone from the list even if Unadvise throws.
-								this.m_aEventSinkHelpers.RemoveAt(num2);
+								this.m_aEventSinkHelpers.RemoveAt(index);
 								// The cookie stored at add time identifies this helper's advise.
 								// Without it the source cannot withdraw this one sink and leave
 								// the others in place.
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								// num still holds the count from before RemoveAt, so num <= 1
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								// count still holds the size from before RemoveAt, so count <= 1
 								// means the helper just removed was the last one. With 3 helpers
 								// the count drops to 2 and the connection point stays. With 1
 								// helper the count drops to 0, the connection point is released,
 								// and both fields are set to null so the next add_ call runs Init
 								// again.
-								if (num <= 1)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -261,9 +261,9 @@ namespace CALTELIX
 								// running twice per event.
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -274,8 +274,8 @@ namespace CALTELIX
 		/// </summary>
 		public void add_Activate(MacroEvents_ActivateEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			lock (this)
 			{
@@ -283,12 +283,12 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
-				_MacroEvents_SinkHelper.m_ActivateDelegate = value;
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_ActivateDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
@@ -297,26 +297,26 @@ namespace CALTELIX
 		/// </summary>
 		public void remove_Activate(MacroEvents_ActivateEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
 				if (this.m_aEventSinkHelpers != null)
 				{
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-							if ((_MacroEvents_SinkHelper.m_ActivateDelegate != null) && _MacroEvents_SinkHelper.m_ActivateDelegate.Equals(value))
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+							if ((helper.m_ActivateDelegate != null) && helper.m_ActivateDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num2);
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -324,9 +324,9 @@ namespace CALTELIX
 								}
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -334,8 +334,8 @@ namespace CALTELIX
 
 		public void add_Deactivate(MacroEvents_DeactivateEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			lock (this)
 			{
@@ -343,37 +343,37 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
-				_MacroEvents_SinkHelper.m_DeactivateDelegate = value;
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_DeactivateDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
 		public void remove_Deactivate(MacroEvents_DeactivateEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
 				if (this.m_aEventSinkHelpers != null)
 				{
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-							if ((_MacroEvents_SinkHelper.m_DeactivateDelegate != null) && _MacroEvents_SinkHelper.m_DeactivateDelegate.Equals(value))
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+							if ((helper.m_DeactivateDelegate != null) && helper.m_DeactivateDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num2);
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -381,9 +381,9 @@ namespace CALTELIX
 								}
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -391,8 +391,8 @@ namespace CALTELIX
 
 		public void add_SelectionChanged(MacroEvents_SelectionChangedEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			lock (this)
 			{
@@ -400,37 +400,37 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
-				_MacroEvents_SinkHelper.m_SelectionChangedDelegate = value;
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_SelectionChangedDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
 		public void remove_SelectionChanged(MacroEvents_SelectionChangedEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
 				if (this.m_aEventSinkHelpers != null)
 				{
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-							if ((_MacroEvents_SinkHelper.m_SelectionChangedDelegate != null) && _MacroEvents_SinkHelper.m_SelectionChangedDelegate.Equals(value))
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+							if ((helper.m_SelectionChangedDelegate != null) && helper.m_SelectionChangedDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num2);
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -438,9 +438,9 @@ namespace CALTELIX
 								}
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -448,8 +448,8 @@ namespace CALTELIX
 
 		public void add_BeforeRightClick(MacroEvents_BeforeRightClickEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			lock (this)
 			{
@@ -457,37 +457,37 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
-				_MacroEvents_SinkHelper.m_BeforeRightClickDelegate = value;
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_BeforeRightClickDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
 		public void remove_BeforeRightClick(MacroEvents_BeforeRightClickEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
 				if (this.m_aEventSinkHelpers != null)
 				{
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-							if ((_MacroEvents_SinkHelper.m_BeforeRightClickDelegate != null) && _MacroEvents_SinkHelper.m_BeforeRightClickDelegate.Equals(value))
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+							if ((helper.m_BeforeRightClickDelegate != null) && helper.m_BeforeRightClickDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num2);
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -495,9 +495,9 @@ namespace CALTELIX
 								}
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -505,8 +505,8 @@ namespace CALTELIX
 
 		public void add_BeforeClose(MacroEvents_BeforeCloseEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			lock (this)
 			{
@@ -514,37 +514,37 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
-				_MacroEvents_SinkHelper.m_BeforeCloseDelegate = value;
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_BeforeCloseDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
 		public void remove_BeforeClose(MacroEvents_BeforeCloseEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
 				if (this.m_aEventSinkHelpers != null)
 				{
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-							if ((_MacroEvents_SinkHelper.m_BeforeCloseDelegate != null) && _MacroEvents_SinkHelper.m_BeforeCloseDelegate.Equals(value))
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+							if ((helper.m_BeforeCloseDelegate != null) && helper.m_BeforeCloseDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num2);
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -552,9 +552,9 @@ namespace CALTELIX
 								}
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -562,8 +562,8 @@ namespace CALTELIX
 
 		public void add_BeforeSave(MacroEvents_BeforeSaveEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			lock (this)
 			{
@@ -571,37 +571,37 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
-				_MacroEvents_SinkHelper.m_BeforeSaveDelegate = value;
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_BeforeSaveDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
 		public void remove_BeforeSave(MacroEvents_BeforeSaveEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
 				if (this.m_aEventSinkHelpers != null)
 				{
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-							if ((_MacroEvents_SinkHelper.m_BeforeSaveDelegate != null) && _MacroEvents_SinkHelper.m_BeforeSaveDelegate.Equals(value))
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+							if ((helper.m_BeforeSaveDelegate != null) && helper.m_BeforeSaveDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num2);
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -609,9 +609,9 @@ namespace CALTELIX
 								}
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -619,8 +619,8 @@ namespace CALTELIX
 
 		public void add_BeforePrint(MacroEvents_BeforePrintEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			lock (this)
 			{
@@ -628,37 +628,37 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
-				_MacroEvents_SinkHelper.m_BeforePrintDelegate = value;
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_BeforePrintDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
 		public void remove_BeforePrint(MacroEvents_BeforePrintEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
 				if (this.m_aEventSinkHelpers != null)
 				{
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-							if ((_MacroEvents_SinkHelper.m_BeforePrintDelegate != null) && _MacroEvents_SinkHelper.m_BeforePrintDelegate.Equals(value))
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+							if ((helper.m_BeforePrintDelegate != null) && helper.m_BeforePrintDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num2);
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -666,9 +666,9 @@ namespace CALTELIX
 								}
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -676,8 +676,8 @@ namespace CALTELIX
 
 		public void add_OnClose(MacroEvents_OnCloseEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			lock (this)
 			{
@@ -685,37 +685,37 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
-				_MacroEvents_SinkHelper.m_OnCloseDelegate = value;
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_OnCloseDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
 		public void remove_OnClose(MacroEvents_OnCloseEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
 				if (this.m_aEventSinkHelpers != null)
 				{
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-							if ((_MacroEvents_SinkHelper.m_OnCloseDelegate != null) && _MacroEvents_SinkHelper.m_OnCloseDelegate.Equals(value))
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+							if ((helper.m_OnCloseDelegate != null) && helper.m_OnCloseDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num2);
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -723,9 +723,9 @@ namespace CALTELIX
 								}
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -733,8 +733,8 @@ namespace CALTELIX
 
 		public void add_Begin(MacroEvents_BeginEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			lock (this)
 			{
@@ -742,37 +742,37 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
-				_MacroEvents_SinkHelper.m_BeginDelegate = value;
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_BeginDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
 		public void remove_Begin(MacroEvents_BeginEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
 				if (this.m_aEventSinkHelpers != null)
 				{
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-							if ((_MacroEvents_SinkHelper.m_BeginDelegate != null) && _MacroEvents_SinkHelper.m_BeginDelegate.Equals(value))
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+							if ((helper.m_BeginDelegate != null) && helper.m_BeginDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num2);
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -780,9 +780,9 @@ namespace CALTELIX
 								}
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -790,8 +790,8 @@ namespace CALTELIX
 
 		public void add_End(MacroEvents_EndEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			lock (this)
 			{
@@ -799,37 +799,37 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
-				_MacroEvents_SinkHelper.m_EndDelegate = value;
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_EndDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
 		public void remove_End(MacroEvents_EndEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
 				if (this.m_aEventSinkHelpers != null)
 				{
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-							if ((_MacroEvents_SinkHelper.m_EndDelegate != null) && _MacroEvents_SinkHelper.m_EndDelegate.Equals(value))
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+							if ((helper.m_EndDelegate != null) && helper.m_EndDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num2);
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -837,9 +837,9 @@ namespace CALTELIX
 								}
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -847,8 +847,8 @@ namespace CALTELIX
 
 		public void add_ErrorAlert(MacroEvents_ErrorAlertEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			lock (this)
 			{
@@ -856,37 +856,37 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
-				_MacroEvents_SinkHelper.m_ErrorAlertDelegate = value;
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_ErrorAlertDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
 		public void remove_ErrorAlert(MacroEvents_ErrorAlertEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
 				if (this.m_aEventSinkHelpers != null)
 				{
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-							if ((_MacroEvents_SinkHelper.m_ErrorAlertDelegate != null) && _MacroEvents_SinkHelper.m_ErrorAlertDelegate.Equals(value))
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+							if ((helper.m_ErrorAlertDelegate != null) && helper.m_ErrorAlertDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num2);
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -894,9 +894,9 @@ namespace CALTELIX
 								}
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -904,8 +904,8 @@ namespace CALTELIX
 
 		public void add_BeforeAddToWorkbook(MacroEvents_BeforeAddToWorkbookEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			lock (this)
 			{
@@ -913,37 +913,37 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
-				_MacroEvents_SinkHelper.m_BeforeAddToWorkbookDelegate = value;
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_BeforeAddToWorkbookDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
 		public void remove_BeforeAddToWorkbook(MacroEvents_BeforeAddToWorkbookEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
 				if (this.m_aEventSinkHelpers != null)
 				{
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-							if ((_MacroEvents_SinkHelper.m_BeforeAddToWorkbookDelegate != null) && _MacroEvents_SinkHelper.m_BeforeAddToWorkbookDelegate.Equals(value))
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+							if ((helper.m_BeforeAddToWorkbookDelegate != null) && helper.m_BeforeAddToWorkbookDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num2);
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -951,9 +951,9 @@ namespace CALTELIX
 								}
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
@@ -964,8 +964,8 @@ namespace CALTELIX
 		/// </summary>
 		public void add_CodeChanged(MacroEvents_CodeChangedEventHandler value)
 		{
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num;
+			MacroEvents_SinkHelper helper;
+			int cookie;
 
 			lock (this)
 			{
@@ -973,12 +973,12 @@ namespace CALTELIX
 				{
 					this.Init();
 				}
-				_MacroEvents_SinkHelper = new MacroEvents_SinkHelper();
-				num = 0;
-				this.m_ConnectionPoint.Advise(_MacroEvents_SinkHelper, out num);
-				_MacroEvents_SinkHelper.m_dwCookie = num;
-				_MacroEvents_SinkHelper.m_CodeChangedDelegate = value;
-				this.m_aEventSinkHelpers.Add(_MacroEvents_SinkHelper);
+				helper = new MacroEvents_SinkHelper();
+				cookie = 0;
+				this.m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_CodeChangedDelegate = value;
+				this.m_aEventSinkHelpers.Add(helper);
 			}
 		}
 
@@ -987,26 +987,26 @@ namespace CALTELIX
 		/// </summary>
 		public void remove_CodeChanged(MacroEvents_CodeChangedEventHandler value)
 		{
-			int num;
-			MacroEvents_SinkHelper _MacroEvents_SinkHelper;
-			int num2;
+			int count;
+			MacroEvents_SinkHelper helper;
+			int index;
 
 			lock (this)
 			{
 				if (this.m_aEventSinkHelpers != null)
 				{
-					num = this.m_aEventSinkHelpers.Count;
-					num2 = 0;
-					if (0 < num)
+					count = this.m_aEventSinkHelpers.Count;
+					index = 0;
+					if (0 < count)
 					{
 						do
 						{
-							_MacroEvents_SinkHelper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[num2];
-							if ((_MacroEvents_SinkHelper.m_CodeChangedDelegate != null) && _MacroEvents_SinkHelper.m_CodeChangedDelegate.Equals(value))
+							helper = (MacroEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+							if ((helper.m_CodeChangedDelegate != null) && helper.m_CodeChangedDelegate.Equals(value))
 							{
-								this.m_aEventSinkHelpers.RemoveAt(num2);
-								this.m_ConnectionPoint.Unadvise(_MacroEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -1014,9 +1014,9 @@ namespace CALTELIX
 								}
 								break;
 							}
-							num2++;
+							index++;
 						}
-						while (num2 < num);
+						while (index < count);
 					}
 				}
 			}
