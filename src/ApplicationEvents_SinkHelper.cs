@@ -122,7 +122,7 @@ namespace CALTELIX
         /// the by-ref value left by the one before and the last writer decides. If a handler
         /// throws, the remaining handlers are skipped and the exception leaves this method.
         /// </summary>
-        public void MacroBeforeClose(Macro a, ref bool b)
+        public void MacroBeforeClose(Macro Macro, ref bool Cancel)
         {
             // Checks for attached handlers. Without this test, Invoke on an empty field would
             // throw a NullReferenceException for every event nobody subscribed to.
@@ -130,7 +130,7 @@ namespace CALTELIX
             {
                 // The ref flag is shared by every handler in the chain. One handler setting it and
                 // a later one clearing it leaves it cleared.
-                this.m_MacroBeforeCloseDelegate.Invoke(a, ref b);
+                this.m_MacroBeforeCloseDelegate.Invoke(Macro, ref Cancel);
                 // Ends the method after forwarding. Behaviour is the same as falling through the
                 // if block.
                 return;
@@ -139,22 +139,22 @@ namespace CALTELIX
 
         /// <summary>
         /// The plain bool is passed by value, so handlers can read it but changes are not sent
-        /// back. Only the ref flag c returns to the caller.
+        /// back. Only the ref flag Cancel returns to the caller.
         /// </summary>
-        public void MacroBeforeSave(Macro a, bool b, ref bool c)
+        public void MacroBeforeSave(Macro Macro, bool SaveAsUI, ref bool Cancel)
         {
             if (this.m_MacroBeforeSaveDelegate != null)
             {
-                this.m_MacroBeforeSaveDelegate.Invoke(a, b, ref c);
+                this.m_MacroBeforeSaveDelegate.Invoke(Macro, SaveAsUI, ref Cancel);
                 return;
             }
         }
 
-        public void MacroBeforePrint(Macro a, ref bool b)
+        public void MacroBeforePrint(Macro Macro, ref bool Cancel)
         {
             if (this.m_MacroBeforePrintDelegate != null)
             {
-                this.m_MacroBeforePrintDelegate.Invoke(a, ref b);
+                this.m_MacroBeforePrintDelegate.Invoke(Macro, ref Cancel);
                 return;
             }
         }
@@ -163,47 +163,47 @@ namespace CALTELIX
         /// Notification only, with no by-ref argument. Handlers cannot change anything the caller
         /// sees through this call.
         /// </summary>
-        public void MacroOnClose(Macro a)
+        public void MacroOnClose(Macro Macro)
         {
             if (this.m_MacroOnCloseDelegate != null)
             {
-                this.m_MacroOnCloseDelegate.Invoke(a);
+                this.m_MacroOnCloseDelegate.Invoke(Macro);
                 return;
             }
         }
 
-        public void MacroBegin(Macro a)
+        public void MacroBegin(Macro Macro)
         {
             if (this.m_MacroBeginDelegate != null)
             {
-                this.m_MacroBeginDelegate.Invoke(a);
+                this.m_MacroBeginDelegate.Invoke(Macro);
                 return;
             }
         }
 
-        public void MacroEnd(Macro a)
+        public void MacroEnd(Macro Macro)
         {
             if (this.m_MacroEndDelegate != null)
             {
-                this.m_MacroEndDelegate.Invoke(a);
+                this.m_MacroEndDelegate.Invoke(Macro);
                 return;
             }
         }
 
-        public void MacroErrorAlert(Macro a)
+        public void MacroErrorAlert(Macro Macro)
         {
             if (this.m_MacroErrorAlertDelegate != null)
             {
-                this.m_MacroErrorAlertDelegate.Invoke(a);
+                this.m_MacroErrorAlertDelegate.Invoke(Macro);
                 return;
             }
         }
 
-        public void MacroCodeChanged(Macro a)
+        public void MacroCodeChanged(Macro Macro)
         {
             if (this.m_MacroCodeChangedDelegate != null)
             {
-                this.m_MacroCodeChangedDelegate.Invoke(a);
+                this.m_MacroCodeChangedDelegate.Invoke(Macro);
                 return;
             }
         }
@@ -231,18 +231,18 @@ namespace CALTELIX
         }
 
         /// <summary>
-        /// The interface passes b by ref, but the delegate takes it as out. The handler cannot read
-        /// the spreadsheet the caller passed in and must assign b before returning. Whatever the
-        /// last handler assigns replaces the caller's value, even with nothing attached beyond one
-        /// handler.
+        /// The interface passes Spreadsheet by ref, but the delegate takes it as out. The handler
+        /// cannot read the spreadsheet the caller passed in and must assign Spreadsheet before
+        /// returning. Whatever the last handler assigns replaces the caller's value, even with
+        /// nothing attached beyond one handler.
         /// </summary>
-        public void OnActiveDataSet(_Application a, ref _Spreadsheet b)
+        public void OnActiveDataSet(_Application App, ref _Spreadsheet Spreadsheet)
         {
             if (this.m_OnActiveDataSetDelegate != null)
             {
                 // The out call requires an assignment in every handler. A chain of several
                 // handlers keeps only the final handler's value.
-                this.m_OnActiveDataSetDelegate.Invoke(a, out b);
+                this.m_OnActiveDataSetDelegate.Invoke(App, out Spreadsheet);
                 return;
             }
         }
@@ -251,24 +251,24 @@ namespace CALTELIX
         /// WorkbookInsertOption travels by ref, so a handler may read the proposed option and
         /// change it. The caller receives the last value written.
         /// </summary>
-        public void BeforeAddToWorkbook(object a, ref WorkbookInsertOption b)
+        public void BeforeAddToWorkbook(object Document, ref WorkbookInsertOption Mode)
         {
             if (this.m_BeforeAddToWorkbookDelegate != null)
             {
-                this.m_BeforeAddToWorkbookDelegate.Invoke(a, ref b);
+                this.m_BeforeAddToWorkbookDelegate.Invoke(Document, ref Mode);
                 return;
             }
         }
 
         /// <summary>
-        /// Same out-versus-ref rule as OnActiveDataSet. Handlers must set b without seeing its
-        /// incoming value, and the value set replaces what the caller passed.
+        /// Same out-versus-ref rule as OnActiveDataSet. Handlers must set Spreadsheet without
+        /// seeing its incoming value, and the value set replaces what the caller passed.
         /// </summary>
-        public void OnActiveInputDataSet(_Application a, ref InputSpreadsheet b)
+        public void OnActiveInputDataSet(_Application App, ref InputSpreadsheet Spreadsheet)
         {
             if (this.m_OnActiveInputDataSetDelegate != null)
             {
-                this.m_OnActiveInputDataSetDelegate.Invoke(a, out b);
+                this.m_OnActiveInputDataSetDelegate.Invoke(App, out Spreadsheet);
                 return;
             }
         }
@@ -277,80 +277,80 @@ namespace CALTELIX
         /// The only argument is passed to the delegate as out. The handler must assign the close
         /// option, and the incoming option cannot be inspected inside the handler.
         /// </summary>
-        public void BeforeClose(ref ApplicationBeforeCloseOption a)
+        public void BeforeClose(ref ApplicationBeforeCloseOption CloseOption)
         {
             if (this.m_BeforeCloseDelegate != null)
             {
                 // When no handler is attached, the caller's option is left untouched. When one is
                 // attached, the caller's option is always overwritten.
-                this.m_BeforeCloseDelegate.Invoke(out a);
+                this.m_BeforeCloseDelegate.Invoke(out CloseOption);
                 return;
             }
         }
 
-        public void SpreadsheetNew(_Spreadsheet a)
+        public void SpreadsheetNew(_Spreadsheet Spreadsheet)
         {
             if (this.m_SpreadsheetNewDelegate != null)
             {
-                this.m_SpreadsheetNewDelegate.Invoke(a);
+                this.m_SpreadsheetNewDelegate.Invoke(Spreadsheet);
                 return;
             }
         }
 
-        public void SpreadsheetOpen(_Spreadsheet a)
+        public void SpreadsheetOpen(_Spreadsheet Spreadsheet)
         {
             if (this.m_SpreadsheetOpenDelegate != null)
             {
-                this.m_SpreadsheetOpenDelegate.Invoke(a);
+                this.m_SpreadsheetOpenDelegate.Invoke(Spreadsheet);
                 return;
             }
         }
 
-        public void SpreadsheetActivate(_Spreadsheet a)
+        public void SpreadsheetActivate(_Spreadsheet Spreadsheet)
         {
             if (this.m_SpreadsheetActivateDelegate != null)
             {
-                this.m_SpreadsheetActivateDelegate.Invoke(a);
+                this.m_SpreadsheetActivateDelegate.Invoke(Spreadsheet);
                 return;
             }
         }
 
-        public void SpreadsheetDeactivate(_Spreadsheet a)
+        public void SpreadsheetDeactivate(_Spreadsheet Spreadsheet)
         {
             if (this.m_SpreadsheetDeactivateDelegate != null)
             {
-                this.m_SpreadsheetDeactivateDelegate.Invoke(a);
+                this.m_SpreadsheetDeactivateDelegate.Invoke(Spreadsheet);
                 return;
             }
         }
 
-        public void SpreadsheetSelectionChange(_Spreadsheet a)
+        public void SpreadsheetSelectionChange(_Spreadsheet Spreadsheet)
         {
             if (this.m_SpreadsheetSelectionChangeDelegate != null)
             {
-                this.m_SpreadsheetSelectionChangeDelegate.Invoke(a);
+                this.m_SpreadsheetSelectionChangeDelegate.Invoke(Spreadsheet);
                 return;
             }
         }
 
         /// <summary>
         /// The three ints are forwarded by value in the same order they arrive. This class does not
-        /// check or translate them. Only e can be changed by a handler.
+        /// check or translate them. Only Cancel can be changed by a handler.
         /// </summary>
-        public void SpreadsheetBeforeDoubleClick(_Spreadsheet a, int b, int c, int d, ref bool e)
+        public void SpreadsheetBeforeDoubleClick(_Spreadsheet Spreadsheet, int Flags, int CaseNo, int VarNo, ref bool Cancel)
         {
             if (this.m_SpreadsheetBeforeDoubleClickDelegate != null)
             {
-                this.m_SpreadsheetBeforeDoubleClickDelegate.Invoke(a, b, c, d, ref e);
+                this.m_SpreadsheetBeforeDoubleClickDelegate.Invoke(Spreadsheet, Flags, CaseNo, VarNo, ref Cancel);
                 return;
             }
         }
 
-        public void SpreadsheetBeforeRightClick(_Spreadsheet a, int b, int c, int d, ref bool e)
+        public void SpreadsheetBeforeRightClick(_Spreadsheet Spreadsheet, int Flags, int CaseNo, int VarNo, ref bool Cancel)
         {
             if (this.m_SpreadsheetBeforeRightClickDelegate != null)
             {
-                this.m_SpreadsheetBeforeRightClickDelegate.Invoke(a, b, c, d, ref e);
+                this.m_SpreadsheetBeforeRightClickDelegate.Invoke(Spreadsheet, Flags, CaseNo, VarNo, ref Cancel);
                 return;
             }
         }
@@ -359,11 +359,11 @@ namespace CALTELIX
         /// Seven arguments are forwarded unchanged and all by value. Handlers can observe the
         /// change but cannot alter anything through this call.
         /// </summary>
-        public void SpreadsheetDataChanged(_Spreadsheet a, int b, int c, int d, int e, int f, bool g)
+        public void SpreadsheetDataChanged(_Spreadsheet Spreadsheet, int Flags, int FirstCaseNo, int FirstVarNo, int LastCaseNo, int LastVarNo, bool bLast)
         {
             if (this.m_SpreadsheetDataChangedDelegate != null)
             {
-                this.m_SpreadsheetDataChangedDelegate.Invoke(a, b, c, d, e, f, g);
+                this.m_SpreadsheetDataChangedDelegate.Invoke(Spreadsheet, Flags, FirstCaseNo, FirstVarNo, LastCaseNo, LastVarNo, bLast);
                 return;
             }
         }
@@ -372,47 +372,47 @@ namespace CALTELIX
         /// StructureChangeType and the ints are passed through as received. No ref parameter, so
         /// this is purely a notification.
         /// </summary>
-        public void SpreadsheetStructureChanged(_Spreadsheet a, StructureChangeType b, int c, int d, int e, bool f)
+        public void SpreadsheetStructureChanged(_Spreadsheet Spreadsheet, StructureChangeType Code, int Index, int HowMany, int From, bool bLast)
         {
             if (this.m_SpreadsheetStructureChangedDelegate != null)
             {
-                this.m_SpreadsheetStructureChangedDelegate.Invoke(a, b, c, d, e, f);
+                this.m_SpreadsheetStructureChangedDelegate.Invoke(Spreadsheet, Code, Index, HowMany, From, bLast);
                 return;
             }
         }
 
-        public void SpreadsheetBeforeClose(_Spreadsheet a, ref bool b)
+        public void SpreadsheetBeforeClose(_Spreadsheet Spreadsheet, ref bool Cancel)
         {
             if (this.m_SpreadsheetBeforeCloseDelegate != null)
             {
-                this.m_SpreadsheetBeforeCloseDelegate.Invoke(a, ref b);
+                this.m_SpreadsheetBeforeCloseDelegate.Invoke(Spreadsheet, ref Cancel);
                 return;
             }
         }
 
-        public void SpreadsheetBeforeSave(_Spreadsheet a, bool b, ref bool c)
+        public void SpreadsheetBeforeSave(_Spreadsheet Spreadsheet, bool SaveAsUI, ref bool Cancel)
         {
             if (this.m_SpreadsheetBeforeSaveDelegate != null)
             {
-                this.m_SpreadsheetBeforeSaveDelegate.Invoke(a, b, ref c);
+                this.m_SpreadsheetBeforeSaveDelegate.Invoke(Spreadsheet, SaveAsUI, ref Cancel);
                 return;
             }
         }
 
-        public void SpreadsheetBeforePrint(_Spreadsheet a, ref bool b)
+        public void SpreadsheetBeforePrint(_Spreadsheet Spreadsheet, ref bool Cancel)
         {
             if (this.m_SpreadsheetBeforePrintDelegate != null)
             {
-                this.m_SpreadsheetBeforePrintDelegate.Invoke(a, ref b);
+                this.m_SpreadsheetBeforePrintDelegate.Invoke(Spreadsheet, ref Cancel);
                 return;
             }
         }
 
-        public void SpreadsheetOnClose(_Spreadsheet a)
+        public void SpreadsheetOnClose(_Spreadsheet Spreadsheet)
         {
             if (this.m_SpreadsheetOnCloseDelegate != null)
             {
-                this.m_SpreadsheetOnCloseDelegate.Invoke(a);
+                this.m_SpreadsheetOnCloseDelegate.Invoke(Spreadsheet);
                 return;
             }
         }
@@ -421,24 +421,24 @@ namespace CALTELIX
         /// The string and count are forwarded by value. A null string reaches the handler as null,
         /// since nothing here substitutes a default.
         /// </summary>
-        public void SpreadsheetOnQueryRunComplete(_Spreadsheet a, string b, int c)
+        public void SpreadsheetOnQueryRunComplete(_Spreadsheet Spreadsheet, string QueryName, int RowCount)
         {
             if (this.m_SpreadsheetOnQueryRunCompleteDelegate != null)
             {
-                this.m_SpreadsheetOnQueryRunCompleteDelegate.Invoke(a, b, c);
+                this.m_SpreadsheetOnQueryRunCompleteDelegate.Invoke(Spreadsheet, QueryName, RowCount);
                 return;
             }
         }
 
         /// <summary>
         /// Two strings go in by value and one ref flag comes back. A handler wanting to change the
-        /// caller's follow-up writes d.
+        /// caller's follow-up writes SuppressErrorDialog.
         /// </summary>
-        public void SpreadsheetOnQueryRunError(_Spreadsheet a, string b, string c, ref bool d)
+        public void SpreadsheetOnQueryRunError(_Spreadsheet Spreadsheet, string QueryName, string ErrorMessage, ref bool SuppressErrorDialog)
         {
             if (this.m_SpreadsheetOnQueryRunErrorDelegate != null)
             {
-                this.m_SpreadsheetOnQueryRunErrorDelegate.Invoke(a, b, c, ref d);
+                this.m_SpreadsheetOnQueryRunErrorDelegate.Invoke(Spreadsheet, QueryName, ErrorMessage, ref SuppressErrorDialog);
                 return;
             }
         }
@@ -447,11 +447,11 @@ namespace CALTELIX
         /// Despite the "Before" in its name, this method has no by-ref argument. Handlers cannot
         /// veto the change through it and can only observe the proposed values.
         /// </summary>
-        public void SpreadsheetBeforeDataChange(_Spreadsheet a, int b, int c, int d, int e, int f, bool g)
+        public void SpreadsheetBeforeDataChange(_Spreadsheet Spreadsheet, int Flags, int FirstCaseNo, int FirstVarNo, int LastCaseNo, int LastVarNo, bool bLast)
         {
             if (this.m_SpreadsheetBeforeDataChangeDelegate != null)
             {
-                this.m_SpreadsheetBeforeDataChangeDelegate.Invoke(a, b, c, d, e, f, g);
+                this.m_SpreadsheetBeforeDataChangeDelegate.Invoke(Spreadsheet, Flags, FirstCaseNo, FirstVarNo, LastCaseNo, LastVarNo, bLast);
                 return;
             }
         }
@@ -460,126 +460,127 @@ namespace CALTELIX
         /// Like BeforeDataChange, every argument is by value. Nothing a handler does here travels
         /// back to the caller.
         /// </summary>
-        public void SpreadsheetBeforeStructureChange(_Spreadsheet a, StructureChangeType b, int c, int d, int e, bool f)
+        public void SpreadsheetBeforeStructureChange(_Spreadsheet Spreadsheet, StructureChangeType Code, int Index, int HowMany, int From, bool bLast)
         {
             if (this.m_SpreadsheetBeforeStructureChangeDelegate != null)
             {
-                this.m_SpreadsheetBeforeStructureChangeDelegate.Invoke(a, b, c, d, e, f);
+                this.m_SpreadsheetBeforeStructureChangeDelegate.Invoke(Spreadsheet, Code, Index, HowMany, From, bLast);
                 return;
             }
         }
 
-        public void WorkbookNew(Workbook a)
+        public void WorkbookNew(Workbook Workbook)
         {
             if (this.m_WorkbookNewDelegate != null)
             {
-                this.m_WorkbookNewDelegate.Invoke(a);
+                this.m_WorkbookNewDelegate.Invoke(Workbook);
                 return;
             }
         }
 
-        public void WorkbookOpen(Workbook a)
+        public void WorkbookOpen(Workbook Workbook)
         {
             if (this.m_WorkbookOpenDelegate != null)
             {
-                this.m_WorkbookOpenDelegate.Invoke(a);
+                this.m_WorkbookOpenDelegate.Invoke(Workbook);
                 return;
             }
         }
 
-        public void WorkbookActivate(Workbook a)
+        public void WorkbookActivate(Workbook Workbook)
         {
             if (this.m_WorkbookActivateDelegate != null)
             {
-                this.m_WorkbookActivateDelegate.Invoke(a);
+                this.m_WorkbookActivateDelegate.Invoke(Workbook);
                 return;
             }
         }
 
-        public void WorkbookDeactivate(Workbook a)
+        public void WorkbookDeactivate(Workbook Workbook)
         {
             if (this.m_WorkbookDeactivateDelegate != null)
             {
-                this.m_WorkbookDeactivateDelegate.Invoke(a);
+                this.m_WorkbookDeactivateDelegate.Invoke(Workbook);
                 return;
             }
         }
 
-        public void WorkbookSelectionChanged(Workbook a)
+        public void WorkbookSelectionChanged(Workbook Workbook)
         {
             if (this.m_WorkbookSelectionChangedDelegate != null)
             {
-                this.m_WorkbookSelectionChangedDelegate.Invoke(a);
+                this.m_WorkbookSelectionChangedDelegate.Invoke(Workbook);
                 return;
             }
         }
 
         /// <summary>
-        /// The int is forwarded by value. Only c, the ref flag, carries a handler's decision back.
+        /// The int is forwarded by value. Only Cancel, the ref flag, carries a handler's decision
+        /// back.
         /// </summary>
-        public void WorkbookBeforeRightClick(Workbook a, int b, ref bool c)
+        public void WorkbookBeforeRightClick(Workbook Workbook, int Where, ref bool Cancel)
         {
             if (this.m_WorkbookBeforeRightClickDelegate != null)
             {
-                this.m_WorkbookBeforeRightClickDelegate.Invoke(a, b, ref c);
+                this.m_WorkbookBeforeRightClickDelegate.Invoke(Workbook, Where, ref Cancel);
                 return;
             }
         }
 
-        public void WorkbookBeforeClose(Workbook a, ref bool b)
+        public void WorkbookBeforeClose(Workbook Workbook, ref bool Cancel)
         {
             if (this.m_WorkbookBeforeCloseDelegate != null)
             {
-                this.m_WorkbookBeforeCloseDelegate.Invoke(a, ref b);
+                this.m_WorkbookBeforeCloseDelegate.Invoke(Workbook, ref Cancel);
                 return;
             }
         }
 
-        public void WorkbookBeforeSave(Workbook a, bool b, ref bool c)
+        public void WorkbookBeforeSave(Workbook Workbook, bool SaveAsUI, ref bool Cancel)
         {
             if (this.m_WorkbookBeforeSaveDelegate != null)
             {
-                this.m_WorkbookBeforeSaveDelegate.Invoke(a, b, ref c);
+                this.m_WorkbookBeforeSaveDelegate.Invoke(Workbook, SaveAsUI, ref Cancel);
                 return;
             }
         }
 
-        public void WorkbookBeforePrint(Workbook a, ref bool b)
+        public void WorkbookBeforePrint(Workbook Workbook, ref bool Cancel)
         {
             if (this.m_WorkbookBeforePrintDelegate != null)
             {
-                this.m_WorkbookBeforePrintDelegate.Invoke(a, ref b);
+                this.m_WorkbookBeforePrintDelegate.Invoke(Workbook, ref Cancel);
                 return;
             }
         }
 
-        public void WorkbookOnClose(Workbook a)
+        public void WorkbookOnClose(Workbook Workbook)
         {
             if (this.m_WorkbookOnCloseDelegate != null)
             {
-                this.m_WorkbookOnCloseDelegate.Invoke(a);
+                this.m_WorkbookOnCloseDelegate.Invoke(Workbook);
                 return;
             }
         }
 
         /// <summary>
-        /// d is an untyped object forwarded as is, so handlers must check its runtime type
-        /// themselves. e is the only by-ref result.
+        /// ObjectToBeInserted is an untyped object forwarded as is, so handlers must check its
+        /// runtime type themselves. Cancel is the only by-ref result.
         /// </summary>
-        public void BeforeInsertObject(Workbook a, WorkbookItem b, WorkbookPlacement c, object d, ref bool e)
+        public void BeforeInsertObject(Workbook Workbook, WorkbookItem WorkbookItem, WorkbookPlacement Placement, object ObjectToBeInserted, ref bool Cancel)
         {
             if (this.m_BeforeInsertObjectDelegate != null)
             {
-                this.m_BeforeInsertObjectDelegate.Invoke(a, b, c, d, ref e);
+                this.m_BeforeInsertObjectDelegate.Invoke(Workbook, WorkbookItem, Placement, ObjectToBeInserted, ref Cancel);
                 return;
             }
         }
 
-        public void BeforeMultiItemActivate(Workbook a, WorkbookItem b, ref bool c)
+        public void BeforeMultiItemActivate(Workbook Workbook, WorkbookItem WorkbookItem, ref bool Cancel)
         {
             if (this.m_BeforeMultiItemActivateDelegate != null)
             {
-                this.m_BeforeMultiItemActivateDelegate.Invoke(a, b, ref c);
+                this.m_BeforeMultiItemActivateDelegate.Invoke(Workbook, WorkbookItem, ref Cancel);
                 return;
             }
         }
@@ -588,101 +589,101 @@ namespace CALTELIX
         /// Unlike BeforeMultiItemActivate, there is no flag here, so handlers cannot stop the
         /// display through this call.
         /// </summary>
-        public void BeforeMultiItemDisplay(Workbook a, WorkbookItem b)
+        public void BeforeMultiItemDisplay(Workbook Workbook, WorkbookItem WorkbookItem)
         {
             if (this.m_BeforeMultiItemDisplayDelegate != null)
             {
-                this.m_BeforeMultiItemDisplayDelegate.Invoke(a, b);
+                this.m_BeforeMultiItemDisplayDelegate.Invoke(Workbook, WorkbookItem);
                 return;
             }
         }
 
-        public void ReportNew(Report a)
+        public void ReportNew(Report Report)
         {
             if (this.m_ReportNewDelegate != null)
             {
-                this.m_ReportNewDelegate.Invoke(a);
+                this.m_ReportNewDelegate.Invoke(Report);
                 return;
             }
         }
 
-        public void ReportOpen(Report a)
+        public void ReportOpen(Report Report)
         {
             if (this.m_ReportOpenDelegate != null)
             {
-                this.m_ReportOpenDelegate.Invoke(a);
+                this.m_ReportOpenDelegate.Invoke(Report);
                 return;
             }
         }
 
-        public void ReportActivate(Report a)
+        public void ReportActivate(Report Report)
         {
             if (this.m_ReportActivateDelegate != null)
             {
-                this.m_ReportActivateDelegate.Invoke(a);
+                this.m_ReportActivateDelegate.Invoke(Report);
                 return;
             }
         }
 
-        public void ReportDeactivate(Report a)
+        public void ReportDeactivate(Report Report)
         {
             if (this.m_ReportDeactivateDelegate != null)
             {
-                this.m_ReportDeactivateDelegate.Invoke(a);
+                this.m_ReportDeactivateDelegate.Invoke(Report);
                 return;
             }
         }
 
-        public void ReportSelectionChanged(Report a)
+        public void ReportSelectionChanged(Report Report)
         {
             if (this.m_ReportSelectionChangedDelegate != null)
             {
-                this.m_ReportSelectionChangedDelegate.Invoke(a);
+                this.m_ReportSelectionChangedDelegate.Invoke(Report);
                 return;
             }
         }
 
-        public void ReportBeforeRightClick(Report a, int b, ref bool c)
+        public void ReportBeforeRightClick(Report Report, int Where, ref bool Cancel)
         {
             if (this.m_ReportBeforeRightClickDelegate != null)
             {
-                this.m_ReportBeforeRightClickDelegate.Invoke(a, b, ref c);
+                this.m_ReportBeforeRightClickDelegate.Invoke(Report, Where, ref Cancel);
                 return;
             }
         }
 
-        public void ReportBeforeClose(Report a, ref bool b)
+        public void ReportBeforeClose(Report Report, ref bool Cancel)
         {
             if (this.m_ReportBeforeCloseDelegate != null)
             {
-                this.m_ReportBeforeCloseDelegate.Invoke(a, ref b);
+                this.m_ReportBeforeCloseDelegate.Invoke(Report, ref Cancel);
                 return;
             }
         }
 
-        public void ReportBeforeSave(Report a, bool b, ref bool c)
+        public void ReportBeforeSave(Report Report, bool SaveAsUI, ref bool Cancel)
         {
             if (this.m_ReportBeforeSaveDelegate != null)
             {
-                this.m_ReportBeforeSaveDelegate.Invoke(a, b, ref c);
+                this.m_ReportBeforeSaveDelegate.Invoke(Report, SaveAsUI, ref Cancel);
                 return;
             }
         }
 
-        public void ReportBeforePrint(Report a, ref bool b)
+        public void ReportBeforePrint(Report Report, ref bool Cancel)
         {
             if (this.m_ReportBeforePrintDelegate != null)
             {
-                this.m_ReportBeforePrintDelegate.Invoke(a, ref b);
+                this.m_ReportBeforePrintDelegate.Invoke(Report, ref Cancel);
                 return;
             }
         }
 
-        public void ReportOnClose(Report a)
+        public void ReportOnClose(Report Report)
         {
             if (this.m_ReportOnCloseDelegate != null)
             {
-                this.m_ReportOnCloseDelegate.Invoke(a);
+                this.m_ReportOnCloseDelegate.Invoke(Report);
                 return;
             }
         }
@@ -691,20 +692,20 @@ namespace CALTELIX
         /// By-ref insert option, as in BeforeAddToWorkbook, but typed to a Report rather than an
         /// object.
         /// </summary>
-        public void ReportBeforeAddToWorkbook(Report a, ref WorkbookInsertOption b)
+        public void ReportBeforeAddToWorkbook(Report Report, ref WorkbookInsertOption Mode)
         {
             if (this.m_ReportBeforeAddToWorkbookDelegate != null)
             {
-                this.m_ReportBeforeAddToWorkbookDelegate.Invoke(a, ref b);
+                this.m_ReportBeforeAddToWorkbookDelegate.Invoke(Report, ref Mode);
                 return;
             }
         }
 
-        public void ReportEnterpriseLoad(Report a)
+        public void ReportEnterpriseLoad(Report Report)
         {
             if (this.m_ReportEnterpriseLoadDelegate != null)
             {
-                this.m_ReportEnterpriseLoadDelegate.Invoke(a);
+                this.m_ReportEnterpriseLoadDelegate.Invoke(Report);
                 return;
             }
         }
@@ -713,106 +714,106 @@ namespace CALTELIX
         /// Both objects are forwarded by value. Handlers get the report and the inserted object but
         /// cannot replace either for the caller.
         /// </summary>
-        public void ReportEnterpriseAfterInsert(Report a, ReportObject b)
+        public void ReportEnterpriseAfterInsert(Report Report, ReportObject pReportObject)
         {
             if (this.m_ReportEnterpriseAfterInsertDelegate != null)
             {
-                this.m_ReportEnterpriseAfterInsertDelegate.Invoke(a, b);
+                this.m_ReportEnterpriseAfterInsertDelegate.Invoke(Report, pReportObject);
                 return;
             }
         }
 
-        public void ReportEnterpriseBeforeOutput(Report a)
+        public void ReportEnterpriseBeforeOutput(Report Report)
         {
             if (this.m_ReportEnterpriseBeforeOutputDelegate != null)
             {
-                this.m_ReportEnterpriseBeforeOutputDelegate.Invoke(a);
+                this.m_ReportEnterpriseBeforeOutputDelegate.Invoke(Report);
                 return;
             }
         }
 
-        public void ReportEnterpriseAfterOutput(Report a)
+        public void ReportEnterpriseAfterOutput(Report Report)
         {
             if (this.m_ReportEnterpriseAfterOutputDelegate != null)
             {
-                this.m_ReportEnterpriseAfterOutputDelegate.Invoke(a);
+                this.m_ReportEnterpriseAfterOutputDelegate.Invoke(Report);
                 return;
             }
         }
 
-        public void AnalysisNew(Analysis a)
+        public void AnalysisNew(Analysis Analysis)
         {
             if (this.m_AnalysisNewDelegate != null)
             {
-                this.m_AnalysisNewDelegate.Invoke(a);
+                this.m_AnalysisNewDelegate.Invoke(Analysis);
                 return;
             }
         }
 
-        public void AnalysisActivate(Analysis a)
+        public void AnalysisActivate(Analysis Analysis)
         {
             if (this.m_AnalysisActivateDelegate != null)
             {
-                this.m_AnalysisActivateDelegate.Invoke(a);
+                this.m_AnalysisActivateDelegate.Invoke(Analysis);
                 return;
             }
         }
 
-        public void AnalysisDeactivate(Analysis a)
+        public void AnalysisDeactivate(Analysis Analysis)
         {
             if (this.m_AnalysisDeactivateDelegate != null)
             {
-                this.m_AnalysisDeactivateDelegate.Invoke(a);
+                this.m_AnalysisDeactivateDelegate.Invoke(Analysis);
                 return;
             }
         }
 
-        public void AnalysisBeforeClose(Analysis a, ref bool b)
+        public void AnalysisBeforeClose(Analysis Analysis, ref bool Cancel)
         {
             if (this.m_AnalysisBeforeCloseDelegate != null)
             {
-                this.m_AnalysisBeforeCloseDelegate.Invoke(a, ref b);
+                this.m_AnalysisBeforeCloseDelegate.Invoke(Analysis, ref Cancel);
                 return;
             }
         }
 
-        public void AnalysisOnClose(Analysis a)
+        public void AnalysisOnClose(Analysis Analysis)
         {
             if (this.m_AnalysisOnCloseDelegate != null)
             {
-                this.m_AnalysisOnCloseDelegate.Invoke(a);
+                this.m_AnalysisOnCloseDelegate.Invoke(Analysis);
                 return;
             }
         }
 
-        public void AnalysisBeforeStart(Analysis a)
+        public void AnalysisBeforeStart(Analysis Analysis)
         {
             if (this.m_AnalysisBeforeStartDelegate != null)
             {
-                this.m_AnalysisBeforeStartDelegate.Invoke(a);
+                this.m_AnalysisBeforeStartDelegate.Invoke(Analysis);
                 return;
             }
         }
 
         /// <summary>
-        /// c is by ref on the interface but out on the delegate. The handler must assign an
+        /// Response is by ref on the interface but out on the delegate. The handler must assign an
         /// AnalysisOutputResponse without reading the caller's value. With a handler attached, the
         /// caller always gets the handler's answer.
         /// </summary>
-        public void AnalysisBeforeOutput(Analysis a, object b, ref AnalysisOutputResponse c)
+        public void AnalysisBeforeOutput(Analysis Analysis, object Output, ref AnalysisOutputResponse Response)
         {
             if (this.m_AnalysisBeforeOutputDelegate != null)
             {
-                this.m_AnalysisBeforeOutputDelegate.Invoke(a, b, out c);
+                this.m_AnalysisBeforeOutputDelegate.Invoke(Analysis, Output, out Response);
                 return;
             }
         }
 
-        public void AnalysisEnd(Analysis a)
+        public void AnalysisEnd(Analysis Analysis)
         {
             if (this.m_AnalysisEndDelegate != null)
             {
-                this.m_AnalysisEndDelegate.Invoke(a);
+                this.m_AnalysisEndDelegate.Invoke(Analysis);
                 return;
             }
         }
@@ -821,126 +822,127 @@ namespace CALTELIX
         /// Graph events pass the graph as a plain object, so handlers must cast to the type they
         /// expect. The cast is not done here, and a wrong guess fails inside the handler.
         /// </summary>
-        public void GraphNew(object a)
+        public void GraphNew(object Graph)
         {
             if (this.m_GraphNewDelegate != null)
             {
-                this.m_GraphNewDelegate.Invoke(a);
+                this.m_GraphNewDelegate.Invoke(Graph);
                 return;
             }
         }
 
-        public void GraphOpen(object a)
+        public void GraphOpen(object Graph)
         {
             if (this.m_GraphOpenDelegate != null)
             {
-                this.m_GraphOpenDelegate.Invoke(a);
+                this.m_GraphOpenDelegate.Invoke(Graph);
                 return;
             }
         }
 
-        public void GraphActivate(object a)
+        public void GraphActivate(object Graph)
         {
             if (this.m_GraphActivateDelegate != null)
             {
-                this.m_GraphActivateDelegate.Invoke(a);
+                this.m_GraphActivateDelegate.Invoke(Graph);
                 return;
             }
         }
 
-        public void GraphDeactivate(object a)
+        public void GraphDeactivate(object Graph)
         {
             if (this.m_GraphDeactivateDelegate != null)
             {
-                this.m_GraphDeactivateDelegate.Invoke(a);
+                this.m_GraphDeactivateDelegate.Invoke(Graph);
                 return;
             }
         }
 
-        public void GraphSelectionChange(object a)
+        public void GraphSelectionChange(object Graph)
         {
             if (this.m_GraphSelectionChangeDelegate != null)
             {
-                this.m_GraphSelectionChangeDelegate.Invoke(a);
+                this.m_GraphSelectionChangeDelegate.Invoke(Graph);
                 return;
             }
         }
 
         /// <summary>
-        /// The int is by value. The ref flag c is the handler's way to answer the caller.
+        /// The int is by value. The ref flag Cancel is the handler's way to answer the caller.
         /// </summary>
-        public void GraphBeforeDoubleClick(object a, int b, ref bool c)
+        public void GraphBeforeDoubleClick(object Graph, int Where, ref bool Cancel)
         {
             if (this.m_GraphBeforeDoubleClickDelegate != null)
             {
-                this.m_GraphBeforeDoubleClickDelegate.Invoke(a, b, ref c);
+                this.m_GraphBeforeDoubleClickDelegate.Invoke(Graph, Where, ref Cancel);
                 return;
             }
         }
 
-        public void GraphBeforeRightClick(object a, int b, ref bool c)
+        public void GraphBeforeRightClick(object Graph, int Where, ref bool Cancel)
         {
             if (this.m_GraphBeforeRightClickDelegate != null)
             {
-                this.m_GraphBeforeRightClickDelegate.Invoke(a, b, ref c);
+                this.m_GraphBeforeRightClickDelegate.Invoke(Graph, Where, ref Cancel);
                 return;
             }
         }
 
-        public void GraphBeforeClose(object a, ref bool b)
+        public void GraphBeforeClose(object Graph, ref bool Cancel)
         {
             if (this.m_GraphBeforeCloseDelegate != null)
             {
-                this.m_GraphBeforeCloseDelegate.Invoke(a, ref b);
+                this.m_GraphBeforeCloseDelegate.Invoke(Graph, ref Cancel);
                 return;
             }
         }
 
-        public void GraphBeforeSave(object a, bool b, ref bool c)
+        public void GraphBeforeSave(object Graph, bool SaveAsUI, ref bool Cancel)
         {
             if (this.m_GraphBeforeSaveDelegate != null)
             {
-                this.m_GraphBeforeSaveDelegate.Invoke(a, b, ref c);
+                this.m_GraphBeforeSaveDelegate.Invoke(Graph, SaveAsUI, ref Cancel);
                 return;
             }
         }
 
-        public void GraphBeforePrint(object a, ref bool b)
+        public void GraphBeforePrint(object Graph, ref bool Cancel)
         {
             if (this.m_GraphBeforePrintDelegate != null)
             {
-                this.m_GraphBeforePrintDelegate.Invoke(a, ref b);
+                this.m_GraphBeforePrintDelegate.Invoke(Graph, ref Cancel);
                 return;
             }
         }
 
-        public void GraphOnClose(object a)
+        public void GraphOnClose(object Graph)
         {
             if (this.m_GraphOnCloseDelegate != null)
             {
-                this.m_GraphOnCloseDelegate.Invoke(a);
+                this.m_GraphOnCloseDelegate.Invoke(Graph);
                 return;
             }
         }
 
         /// <summary>
-        /// b and c are untyped objects and d is an int, all by value. Only e returns to the caller.
-        /// The same shape is used by GraphOnEODrag, while GraphOnEODragEnd drops the flag.
+        /// obj and DragData are untyped objects and htype is an int, all by value. Only Cancel
+        /// returns to the caller. The same shape is used by GraphOnEODrag, while GraphOnEODragEnd
+        /// drops the flag.
         /// </summary>
-        public void GraphOnEODragSelect(object a, object b, object c, int d, ref bool e)
+        public void GraphOnEODragSelect(object Graph, object obj, object DragData, int htype, ref bool Cancel)
         {
             if (this.m_GraphOnEODragSelectDelegate != null)
             {
-                this.m_GraphOnEODragSelectDelegate.Invoke(a, b, c, d, ref e);
+                this.m_GraphOnEODragSelectDelegate.Invoke(Graph, obj, DragData, htype, ref Cancel);
                 return;
             }
         }
 
-        public void GraphOnEODrag(object a, object b, object c, int d, ref bool e)
+        public void GraphOnEODrag(object Graph, object obj, object DragData, int htype, ref bool Apply)
         {
             if (this.m_GraphOnEODragDelegate != null)
             {
-                this.m_GraphOnEODragDelegate.Invoke(a, b, c, d, ref e);
+                this.m_GraphOnEODragDelegate.Invoke(Graph, obj, DragData, htype, ref Apply);
                 return;
             }
         }
@@ -948,11 +950,11 @@ namespace CALTELIX
         /// <summary>
         /// The drag end carries no by-ref flag, so handlers can only observe the final state.
         /// </summary>
-        public void GraphOnEODragEnd(object a, object b, object c, int d)
+        public void GraphOnEODragEnd(object Graph, object obj, object DragData, int htype)
         {
             if (this.m_GraphOnEODragEndDelegate != null)
             {
-                this.m_GraphOnEODragEndDelegate.Invoke(a, b, c, d);
+                this.m_GraphOnEODragEndDelegate.Invoke(Graph, obj, DragData, htype);
                 return;
             }
         }
@@ -962,62 +964,63 @@ namespace CALTELIX
         /// different array, and either way the caller sees the array reference held after the last
         /// handler. An array replaced with null reaches the caller as null.
         /// </summary>
-        public void GraphCaseStatesChange(object a, int b, int c, object d, ref global::System.Array e, ref global::System.Array f)
+        public void GraphCaseStatesChange(object GraphObject, int FirstCase, int LastCase, object pTable, ref global::System.Array Plots, ref global::System.Array Flags)
         {
             if (this.m_GraphCaseStatesChangeDelegate != null)
             {
-                this.m_GraphCaseStatesChangeDelegate.Invoke(a, b, c, d, ref e, ref f);
+                this.m_GraphCaseStatesChangeDelegate.Invoke(GraphObject, FirstCase, LastCase, pTable, ref Plots, ref Flags);
                 return;
             }
         }
 
         /// <summary>
-        /// Three ref values return to the caller: arrays c and f and string g. A handler may
-        /// replace any of them, so later handlers in the chain see earlier replacements. b, d and e
-        /// are by value.
+        /// Three ref values return to the caller: arrays Coords and PlotPoints and string Text. A
+        /// handler may replace any of them, so later handlers in the chain see earlier
+        /// replacements. bScale, pObject and nPlotPoints are by value.
         /// </summary>
-        public void GraphOnToolTipDisplay(object a, bool b, ref global::System.Array c, object d, int e, ref global::System.Array f, ref string g)
+        public void GraphOnToolTipDisplay(object GraphObject, bool bScale, ref global::System.Array Coords, object pObject, int nPlotPoints, ref global::System.Array PlotPoints, ref string Text)
         {
             if (this.m_GraphOnToolTipDisplayDelegate != null)
             {
-                this.m_GraphOnToolTipDisplayDelegate.Invoke(a, b, ref c, d, e, ref f, ref g);
+                this.m_GraphOnToolTipDisplayDelegate.Invoke(GraphObject, bScale, ref Coords, pObject, nPlotPoints, ref PlotPoints, ref Text);
                 return;
             }
         }
 
         /// <summary>
-        /// b is an untyped object passed by value. c is the ref flag returned to the caller.
+        /// Points is an untyped object passed by value. Cancel is the ref flag returned to the
+        /// caller.
         /// </summary>
-        public void GraphOnPointSelect(object a, object b, ref bool c)
+        public void GraphOnPointSelect(object Graph, object Points, ref bool Cancel)
         {
             if (this.m_GraphOnPointSelectDelegate != null)
             {
-                this.m_GraphOnPointSelectDelegate.Invoke(a, b, ref c);
+                this.m_GraphOnPointSelectDelegate.Invoke(Graph, Points, ref Cancel);
                 return;
             }
         }
 
-        public void GraphOnScaleChange(object a, object b)
+        public void GraphOnScaleChange(object Graph, object pAxis)
         {
             if (this.m_GraphOnScaleChangeDelegate != null)
             {
-                this.m_GraphOnScaleChangeDelegate.Invoke(a, b);
+                this.m_GraphOnScaleChangeDelegate.Invoke(Graph, pAxis);
                 return;
             }
         }
 
         /// <summary>
-        /// g is ref on the interface but out on the delegate. The handler cannot read the incoming
-        /// flag and must assign it, and the assigned value always replaces the caller's when a
-        /// handler is attached.
+        /// Cancel is ref on the interface but out on the delegate. The handler cannot read the
+        /// incoming flag and must assign it, and the assigned value always replaces the caller's
+        /// when a handler is attached.
         /// </summary>
-        public void GraphOnGroupingSelect(object a, object b, object c, object d, object e, object f, ref bool g)
+        public void GraphOnGroupingSelect(object Graph, object CategoryNames, object ClassNames, object Types, object Roles, object Plot, ref bool Cancel)
         {
             if (this.m_GraphOnGroupingSelectDelegate != null)
             {
-                // The out call forces every handler in the chain to write g. Only the last
+                // The out call forces every handler in the chain to write Cancel. Only the last
                 // handler's value survives.
-                this.m_GraphOnGroupingSelectDelegate.Invoke(a, b, c, d, e, f, out g);
+                this.m_GraphOnGroupingSelectDelegate.Invoke(Graph, CategoryNames, ClassNames, Types, Roles, Plot, out Cancel);
                 return;
             }
         }
@@ -1026,65 +1029,65 @@ namespace CALTELIX
         /// The two doubles and the int are forwarded unchanged by value. NaN or infinity would pass
         /// through untouched, since nothing here inspects them.
         /// </summary>
-        public void GraphOnReferenceLineMoved(object a, int b, double c, double d, object e)
+        public void GraphOnReferenceLineMoved(object Graph, int AxisID, double NewValue, double OldValue, object ReferenceLine)
         {
             if (this.m_GraphOnReferenceLineMovedDelegate != null)
             {
-                this.m_GraphOnReferenceLineMovedDelegate.Invoke(a, b, c, d, e);
+                this.m_GraphOnReferenceLineMovedDelegate.Invoke(Graph, AxisID, NewValue, OldValue, ReferenceLine);
                 return;
             }
         }
 
-        public void MacroNew(Macro a)
+        public void MacroNew(Macro Macro)
         {
             if (this.m_MacroNewDelegate != null)
             {
-                this.m_MacroNewDelegate.Invoke(a);
+                this.m_MacroNewDelegate.Invoke(Macro);
                 return;
             }
         }
 
-        public void MacroOpen(Macro a)
+        public void MacroOpen(Macro Macro)
         {
             if (this.m_MacroOpenDelegate != null)
             {
-                this.m_MacroOpenDelegate.Invoke(a);
+                this.m_MacroOpenDelegate.Invoke(Macro);
                 return;
             }
         }
 
-        public void MacroActivate(Macro a)
+        public void MacroActivate(Macro Macro)
         {
             if (this.m_MacroActivateDelegate != null)
             {
-                this.m_MacroActivateDelegate.Invoke(a);
+                this.m_MacroActivateDelegate.Invoke(Macro);
                 return;
             }
         }
 
-        public void MacroDeactivate(Macro a)
+        public void MacroDeactivate(Macro Macro)
         {
             if (this.m_MacroDeactivateDelegate != null)
             {
-                this.m_MacroDeactivateDelegate.Invoke(a);
+                this.m_MacroDeactivateDelegate.Invoke(Macro);
                 return;
             }
         }
 
-        public void MacroSelectionChanged(Macro a)
+        public void MacroSelectionChanged(Macro Macro)
         {
             if (this.m_MacroSelectionChangedDelegate != null)
             {
-                this.m_MacroSelectionChangedDelegate.Invoke(a);
+                this.m_MacroSelectionChangedDelegate.Invoke(Macro);
                 return;
             }
         }
 
-        public void MacroBeforeRightClick(Macro a, int b, ref bool c)
+        public void MacroBeforeRightClick(Macro Macro, int Where, ref bool Cancel)
         {
             if (this.m_MacroBeforeRightClickDelegate != null)
             {
-                this.m_MacroBeforeRightClickDelegate.Invoke(a, b, ref c);
+                this.m_MacroBeforeRightClickDelegate.Invoke(Macro, Where, ref Cancel);
                 return;
             }
         }

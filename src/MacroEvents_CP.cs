@@ -60,38 +60,39 @@ namespace CALTELIX
 		}
 
 		/// <summary>
-		/// b is passed by reference, so whatever value the handler leaves in b goes back to the
-		/// event source. If no handler is set, b is returned unchanged.
+		/// Cancel is passed by reference, so whatever value the handler leaves in Cancel goes back
+		/// to the event source. If no handler is set, Cancel is returned unchanged.
 		/// </summary>
-		public void BeforeRightClick(int a, ref bool b)
+		public void BeforeRightClick(int Where, ref bool Cancel)
 		{
-			if (m_BeforeRightClickDelegate != null) m_BeforeRightClickDelegate.Invoke(a, ref b);
+			if (m_BeforeRightClickDelegate != null) m_BeforeRightClickDelegate.Invoke(Where, ref Cancel);
 		}
 
 		/// <summary>
-		/// a goes back to the event source as the handler leaves it. If no handler is set, it is
-		/// unchanged.
+		/// Cancel goes back to the event source as the handler leaves it. If no handler is set, it
+		/// is unchanged.
 		/// </summary>
-		public void BeforeClose(ref bool a)
+		public void BeforeClose(ref bool Cancel)
 		{
-			if (m_BeforeCloseDelegate != null) m_BeforeCloseDelegate.Invoke(ref a);
+			if (m_BeforeCloseDelegate != null) m_BeforeCloseDelegate.Invoke(ref Cancel);
 		}
 
 		/// <summary>
-		/// a is passed in only. b is passed back to the event source as the handler leaves it.
+		/// SaveAsUI is passed in only. Cancel is passed back to the event source as the handler
+		/// leaves it.
 		/// </summary>
-		public void BeforeSave(bool a, ref bool b)
+		public void BeforeSave(bool SaveAsUI, ref bool Cancel)
 		{
-			if (m_BeforeSaveDelegate != null) m_BeforeSaveDelegate.Invoke(a, ref b);
+			if (m_BeforeSaveDelegate != null) m_BeforeSaveDelegate.Invoke(SaveAsUI, ref Cancel);
 		}
 
 		/// <summary>
-		/// a goes back to the event source as the handler leaves it. If no handler is set, it is
-		/// unchanged.
+		/// Cancel goes back to the event source as the handler leaves it. If no handler is set, it
+		/// is unchanged.
 		/// </summary>
-		public void BeforePrint(ref bool a)
+		public void BeforePrint(ref bool Cancel)
 		{
-			if (m_BeforePrintDelegate != null) m_BeforePrintDelegate.Invoke(ref a);
+			if (m_BeforePrintDelegate != null) m_BeforePrintDelegate.Invoke(ref Cancel);
 		}
 
 		public void OnClose()
@@ -118,9 +119,9 @@ namespace CALTELIX
 		/// The insertion option is passed by reference, so the handler's choice goes back to the
 		/// event source.
 		/// </summary>
-		public void BeforeAddToWorkbook(ref WorkbookInsertOption a)
+		public void BeforeAddToWorkbook(ref WorkbookInsertOption Mode)
 		{
-			if (m_BeforeAddToWorkbookDelegate != null) m_BeforeAddToWorkbookDelegate.Invoke(ref a);
+			if (m_BeforeAddToWorkbookDelegate != null) m_BeforeAddToWorkbookDelegate.Invoke(ref Mode);
 		}
 
 		public void CodeChanged()

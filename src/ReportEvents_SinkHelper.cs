@@ -70,45 +70,45 @@ public void SelectionChanged()
 }
 
 /// <summary>
-/// b is passed by ref so a handler's assignment reaches the caller; with no handler attached it
-/// returns unchanged.
+/// Cancel is passed by ref so a handler's assignment reaches the caller; with no handler attached
+/// it returns unchanged.
 /// </summary>
-public void BeforeRightClick(int a, ref bool b) 
+public void BeforeRightClick(int Where, ref bool Cancel) 
 {
     if (m_BeforeRightClickDelegate != null ) 
     { 
-        m_BeforeRightClickDelegate(a, ref b);
+        m_BeforeRightClickDelegate(Where, ref Cancel);
         return;
     }
 }
 
 /// <summary>
-/// Same ref pass-through as BeforeRightClick: a value a handler sets in a goes back to the caller,
-/// and with no handler it is left as received.
+/// Same ref pass-through as BeforeRightClick: a value a handler sets in Cancel goes back to the
+/// caller, and with no handler it is left as received.
 /// </summary>
-public void BeforeClose(ref bool a) 
+public void BeforeClose(ref bool Cancel) 
 {
     if (m_BeforeCloseDelegate != null ) 
     { 
-        m_BeforeCloseDelegate(ref a);
+        m_BeforeCloseDelegate(ref Cancel);
         return;
     }
 }
 
-public void BeforeSave(bool a, ref bool b) 
+public void BeforeSave(bool SaveAsUI, ref bool Cancel) 
 {
     if (m_BeforeSaveDelegate != null ) 
     { 
-        m_BeforeSaveDelegate(a, ref b);
+        m_BeforeSaveDelegate(SaveAsUI, ref Cancel);
         return;
     }
 }
 
-public void BeforePrint(ref bool a) 
+public void BeforePrint(ref bool Cancel) 
 {
     if (m_BeforePrintDelegate != null ) 
     { 
-        m_BeforePrintDelegate(ref a);
+        m_BeforePrintDelegate(ref Cancel);
         return;
     }
 }
@@ -126,11 +126,11 @@ public void OnClose()
 /// The insert option is passed by ref, so a handler may replace it before the report is added to
 /// the workbook.
 /// </summary>
-public void BeforeAddToWorkbook(ref WorkbookInsertOption a) 
+public void BeforeAddToWorkbook(ref WorkbookInsertOption Mode) 
 {
     if (m_BeforeAddToWorkbookDelegate != null ) 
     { 
-        m_BeforeAddToWorkbookDelegate(ref a);
+        m_BeforeAddToWorkbookDelegate(ref Mode);
         return;
     }
 }
@@ -144,11 +144,11 @@ public void EnterpriseLoad()
     }
 }
 
-public void EnterpriseAfterInsert(ReportObject a) 
+public void EnterpriseAfterInsert(ReportObject pReportObject) 
 {
     if (m_EnterpriseAfterInsertDelegate != null ) 
     { 
-        m_EnterpriseAfterInsertDelegate(a);
+        m_EnterpriseAfterInsertDelegate(pReportObject);
         return;
     }
 }
