@@ -27,7 +27,7 @@ namespace CALTELIX
 
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ret);
             // If the lookup throws, this field stays null, so the next add call runs Init again.
-            m_ConnectionPoint = (IConnectionPoint)ret;
+            m_ConnectionPoint = ret;
             // Starts empty. Every sink stored here holds a cookie on this connection point only.
             m_aEventSinkHelpers = new ArrayList(0);
         } //Init()

@@ -52,7 +52,7 @@ namespace CALTELIX
             // exception. If this throws, neither field below is assigned, m_ConnectionPoint stays
             // null, and the next add simply tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g,  out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // A fresh list is only created here, after the connection point was found. Replacing
             // the list does not drop live subscriptions: Init only runs while m_ConnectionPoint is
             // null, and the shown code nulls it only before the first add or right after the last
@@ -140,7 +140,7 @@ namespace CALTELIX
                             // and method, so a newly built delegate for the same method on the
                             // same object removes an earlier subscription.
                             if (((helper.m_MacroBeforeCloseDelegate != null) 
-                                        && (((object)(helper.m_MacroBeforeCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroBeforeCloseDelegate.Equals(handler))) {
                                 // The helper leaves the list before Unadvise is called. If
                                 // Unadvise throws, the helper is already gone from the list and
                                 // the exception propagates after the lock is released.
@@ -232,7 +232,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_MacroBeforeSaveDelegate != null) 
-                                        && (((object)(helper.m_MacroBeforeSaveDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroBeforeSaveDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 // Here count is the size before the removal, so a value above 1
@@ -307,7 +307,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_MacroBeforePrintDelegate != null) 
-                                        && (((object)(helper.m_MacroBeforePrintDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroBeforePrintDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 // If this remove emptied the list, the code continues below and
@@ -380,7 +380,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_MacroOnCloseDelegate != null) 
-                                        && (((object)(helper.m_MacroOnCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroOnCloseDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -449,7 +449,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_MacroBeginDelegate != null) 
-                                        && (((object)(helper.m_MacroBeginDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroBeginDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -518,7 +518,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_MacroEndDelegate != null) 
-                                        && (((object)(helper.m_MacroEndDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroEndDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -587,7 +587,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_MacroErrorAlertDelegate != null) 
-                                        && (((object)(helper.m_MacroErrorAlertDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroErrorAlertDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -656,7 +656,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_MacroCodeChangedDelegate != null) 
-                                        && (((object)(helper.m_MacroCodeChangedDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroCodeChangedDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -725,7 +725,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnInitDelegate != null) 
-                                        && (((object)(helper.m_OnInitDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_OnInitDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -793,7 +793,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnCloseDelegate != null) 
-                                        && (((object)(helper.m_OnCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_OnCloseDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -861,7 +861,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnActiveDataSetDelegate != null) 
-                                        && (((object)(helper.m_OnActiveDataSetDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_OnActiveDataSetDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -930,7 +930,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_BeforeAddToWorkbookDelegate != null) 
-                                        && (((object)(helper.m_BeforeAddToWorkbookDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_BeforeAddToWorkbookDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -997,7 +997,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnActiveInputDataSetDelegate != null) 
-                                        && (((object)(helper.m_OnActiveInputDataSetDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_OnActiveInputDataSetDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1066,7 +1066,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_BeforeCloseDelegate != null) 
-                                        && (((object)(helper.m_BeforeCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_BeforeCloseDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1135,7 +1135,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetNewDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetNewDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetNewDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1203,7 +1203,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetOpenDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetOpenDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetOpenDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1271,7 +1271,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetActivateDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetActivateDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetActivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1340,7 +1340,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetDeactivateDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetDeactivateDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetDeactivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1408,7 +1408,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetSelectionChangeDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetSelectionChangeDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetSelectionChangeDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1475,7 +1475,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetBeforeDoubleClickDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetBeforeDoubleClickDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetBeforeDoubleClickDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1544,7 +1544,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetBeforeRightClickDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetBeforeRightClickDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetBeforeRightClickDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1612,7 +1612,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetDataChangedDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetDataChangedDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetDataChangedDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1679,7 +1679,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetStructureChangedDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetStructureChangedDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetStructureChangedDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1748,7 +1748,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetBeforeCloseDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetBeforeCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetBeforeCloseDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1816,7 +1816,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetBeforeSaveDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetBeforeSaveDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetBeforeSaveDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1884,7 +1884,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetBeforePrintDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetBeforePrintDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetBeforePrintDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1951,7 +1951,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetOnCloseDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetOnCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetOnCloseDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2019,7 +2019,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetOnQueryRunCompleteDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetOnQueryRunCompleteDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetOnQueryRunCompleteDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2088,7 +2088,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetOnQueryRunErrorDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetOnQueryRunErrorDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetOnQueryRunErrorDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2155,7 +2155,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetBeforeDataChangeDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetBeforeDataChangeDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetBeforeDataChangeDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2222,7 +2222,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_SpreadsheetBeforeStructureChangeDelegate != null) 
-                                        && (((object)(helper.m_SpreadsheetBeforeStructureChangeDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_SpreadsheetBeforeStructureChangeDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2291,7 +2291,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_WorkbookNewDelegate != null) 
-                                        && (((object)(helper.m_WorkbookNewDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_WorkbookNewDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2358,7 +2358,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_WorkbookOpenDelegate != null) 
-                                        && (((object)(helper.m_WorkbookOpenDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_WorkbookOpenDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2426,7 +2426,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_WorkbookActivateDelegate != null) 
-                                        && (((object)(helper.m_WorkbookActivateDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_WorkbookActivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2493,7 +2493,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_WorkbookDeactivateDelegate != null) 
-                                        && (((object)(helper.m_WorkbookDeactivateDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_WorkbookDeactivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2561,7 +2561,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_WorkbookSelectionChangedDelegate != null) 
-                                        && (((object)(helper.m_WorkbookSelectionChangedDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_WorkbookSelectionChangedDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2629,7 +2629,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_WorkbookBeforeRightClickDelegate != null) 
-                                        && (((object)(helper.m_WorkbookBeforeRightClickDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_WorkbookBeforeRightClickDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2696,7 +2696,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_WorkbookBeforeCloseDelegate != null) 
-                                        && (((object)(helper.m_WorkbookBeforeCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_WorkbookBeforeCloseDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2763,7 +2763,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_WorkbookBeforeSaveDelegate != null) 
-                                        && (((object)(helper.m_WorkbookBeforeSaveDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_WorkbookBeforeSaveDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2830,7 +2830,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_WorkbookBeforePrintDelegate != null) 
-                                        && (((object)(helper.m_WorkbookBeforePrintDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_WorkbookBeforePrintDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2898,7 +2898,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_WorkbookOnCloseDelegate != null) 
-                                        && (((object)(helper.m_WorkbookOnCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_WorkbookOnCloseDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -2965,7 +2965,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_BeforeInsertObjectDelegate != null) 
-                                        && (((object)(helper.m_BeforeInsertObjectDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_BeforeInsertObjectDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3033,7 +3033,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_BeforeMultiItemActivateDelegate != null) 
-                                        && (((object)(helper.m_BeforeMultiItemActivateDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_BeforeMultiItemActivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3101,7 +3101,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_BeforeMultiItemDisplayDelegate != null) 
-                                        && (((object)(helper.m_BeforeMultiItemDisplayDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_BeforeMultiItemDisplayDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3168,7 +3168,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportNewDelegate != null) 
-                                        && (((object)(helper.m_ReportNewDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportNewDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3235,7 +3235,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportOpenDelegate != null) 
-                                        && (((object)(helper.m_ReportOpenDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportOpenDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3302,7 +3302,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportActivateDelegate != null) 
-                                        && (((object)(helper.m_ReportActivateDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportActivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3369,7 +3369,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportDeactivateDelegate != null) 
-                                        && (((object)(helper.m_ReportDeactivateDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportDeactivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3436,7 +3436,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportSelectionChangedDelegate != null) 
-                                        && (((object)(helper.m_ReportSelectionChangedDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportSelectionChangedDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3504,7 +3504,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportBeforeRightClickDelegate != null) 
-                                        && (((object)(helper.m_ReportBeforeRightClickDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportBeforeRightClickDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3571,7 +3571,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportBeforeCloseDelegate != null) 
-                                        && (((object)(helper.m_ReportBeforeCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportBeforeCloseDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3638,7 +3638,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportBeforeSaveDelegate != null) 
-                                        && (((object)(helper.m_ReportBeforeSaveDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportBeforeSaveDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3706,7 +3706,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportBeforePrintDelegate != null) 
-                                        && (((object)(helper.m_ReportBeforePrintDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportBeforePrintDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3773,7 +3773,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportOnCloseDelegate != null) 
-                                        && (((object)(helper.m_ReportOnCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportOnCloseDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3840,7 +3840,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportBeforeAddToWorkbookDelegate != null) 
-                                        && (((object)(helper.m_ReportBeforeAddToWorkbookDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportBeforeAddToWorkbookDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3908,7 +3908,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportEnterpriseLoadDelegate != null) 
-                                        && (((object)(helper.m_ReportEnterpriseLoadDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportEnterpriseLoadDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -3976,7 +3976,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportEnterpriseAfterInsertDelegate != null) 
-                                        && (((object)(helper.m_ReportEnterpriseAfterInsertDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportEnterpriseAfterInsertDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4043,7 +4043,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportEnterpriseBeforeOutputDelegate != null) 
-                                        && (((object)(helper.m_ReportEnterpriseBeforeOutputDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportEnterpriseBeforeOutputDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4111,7 +4111,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_ReportEnterpriseAfterOutputDelegate != null) 
-                                        && (((object)(helper.m_ReportEnterpriseAfterOutputDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_ReportEnterpriseAfterOutputDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4178,7 +4178,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_AnalysisNewDelegate != null) 
-                                        && (((object)(helper.m_AnalysisNewDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_AnalysisNewDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4246,7 +4246,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_AnalysisActivateDelegate != null) 
-                                        && (((object)(helper.m_AnalysisActivateDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_AnalysisActivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4313,7 +4313,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_AnalysisDeactivateDelegate != null) 
-                                        && (((object)(helper.m_AnalysisDeactivateDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_AnalysisDeactivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4381,7 +4381,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_AnalysisBeforeCloseDelegate != null) 
-                                        && (((object)(helper.m_AnalysisBeforeCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_AnalysisBeforeCloseDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4449,7 +4449,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_AnalysisOnCloseDelegate != null) 
-                                        && (((object)(helper.m_AnalysisOnCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_AnalysisOnCloseDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4516,7 +4516,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_AnalysisBeforeStartDelegate != null) 
-                                        && (((object)(helper.m_AnalysisBeforeStartDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_AnalysisBeforeStartDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4584,7 +4584,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_AnalysisBeforeOutputDelegate != null) 
-                                        && (((object)(helper.m_AnalysisBeforeOutputDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_AnalysisBeforeOutputDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4651,7 +4651,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_AnalysisEndDelegate != null) 
-                                        && (((object)(helper.m_AnalysisEndDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_AnalysisEndDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4718,7 +4718,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphNewDelegate != null) 
-                                        && (((object)(helper.m_GraphNewDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphNewDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4785,7 +4785,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphOpenDelegate != null) 
-                                        && (((object)(helper.m_GraphOpenDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphOpenDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4853,7 +4853,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphActivateDelegate != null) 
-                                        && (((object)(helper.m_GraphActivateDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphActivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4920,7 +4920,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphDeactivateDelegate != null) 
-                                        && (((object)(helper.m_GraphDeactivateDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphDeactivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -4987,7 +4987,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphSelectionChangeDelegate != null) 
-                                        && (((object)(helper.m_GraphSelectionChangeDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphSelectionChangeDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5054,7 +5054,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphBeforeDoubleClickDelegate != null) 
-                                        && (((object)(helper.m_GraphBeforeDoubleClickDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphBeforeDoubleClickDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5122,7 +5122,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphBeforeRightClickDelegate != null) 
-                                        && (((object)(helper.m_GraphBeforeRightClickDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphBeforeRightClickDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5189,7 +5189,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphBeforeCloseDelegate != null) 
-                                        && (((object)(helper.m_GraphBeforeCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphBeforeCloseDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5256,7 +5256,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphBeforeSaveDelegate != null) 
-                                        && (((object)(helper.m_GraphBeforeSaveDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphBeforeSaveDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5323,7 +5323,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphBeforePrintDelegate != null) 
-                                        && (((object)(helper.m_GraphBeforePrintDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphBeforePrintDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5391,7 +5391,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphOnCloseDelegate != null) 
-                                        && (((object)(helper.m_GraphOnCloseDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphOnCloseDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5458,7 +5458,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphOnEODragSelectDelegate != null) 
-                                        && (((object)(helper.m_GraphOnEODragSelectDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphOnEODragSelectDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5525,7 +5525,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphOnEODragDelegate != null) 
-                                        && (((object)(helper.m_GraphOnEODragDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphOnEODragDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5593,7 +5593,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphOnEODragEndDelegate != null) 
-                                        && (((object)(helper.m_GraphOnEODragEndDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphOnEODragEndDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5661,7 +5661,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphCaseStatesChangeDelegate != null) 
-                                        && (((object)(helper.m_GraphCaseStatesChangeDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphCaseStatesChangeDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5729,7 +5729,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphOnToolTipDisplayDelegate != null) 
-                                        && (((object)(helper.m_GraphOnToolTipDisplayDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphOnToolTipDisplayDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5796,7 +5796,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphOnPointSelectDelegate != null) 
-                                        && (((object)(helper.m_GraphOnPointSelectDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphOnPointSelectDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5864,7 +5864,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphOnScaleChangeDelegate != null) 
-                                        && (((object)(helper.m_GraphOnScaleChangeDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphOnScaleChangeDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5931,7 +5931,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphOnGroupingSelectDelegate != null) 
-                                        && (((object)(helper.m_GraphOnGroupingSelectDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphOnGroupingSelectDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -5998,7 +5998,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_GraphOnReferenceLineMovedDelegate != null) 
-                                        && (((object)(helper.m_GraphOnReferenceLineMovedDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_GraphOnReferenceLineMovedDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -6065,7 +6065,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_MacroNewDelegate != null) 
-                                        && (((object)(helper.m_MacroNewDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroNewDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -6132,7 +6132,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_MacroOpenDelegate != null) 
-                                        && (((object)(helper.m_MacroOpenDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroOpenDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -6199,7 +6199,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_MacroActivateDelegate != null) 
-                                        && (((object)(helper.m_MacroActivateDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroActivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -6266,7 +6266,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_MacroDeactivateDelegate != null) 
-                                        && (((object)(helper.m_MacroDeactivateDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroDeactivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -6334,7 +6334,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_MacroSelectionChangedDelegate != null) 
-                                        && (((object)(helper.m_MacroSelectionChangedDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroSelectionChangedDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -6402,7 +6402,7 @@ namespace CALTELIX
                         do  {
                             helper = ((ApplicationEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_MacroBeforeRightClickDelegate != null) 
-                                        && (((object)(helper.m_MacroBeforeRightClickDelegate)).Equals(((object)(handler))) == true))) {
+                                        && helper.m_MacroBeforeRightClickDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {

@@ -175,7 +175,7 @@ namespace CALTELIX
 			// The interface ID picks which outgoing interface's connection point the container
 			// returns. Every sink advised here is called through that interface.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 

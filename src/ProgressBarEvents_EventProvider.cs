@@ -25,7 +25,7 @@ namespace CALTELIX
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             System.Guid tmp = new System.Guid(new byte[] { 89, 160, 226, 201, 69, 61, 212, 17, 159, 244, 0, 192, 79, 160, 213, 64 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
         public void add_OnInit(CALTELIX.ProgressBarEvents_OnInitEventHandler newEvent)

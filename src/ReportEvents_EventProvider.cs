@@ -41,7 +41,7 @@ namespace CALTELIX
             // FindConnectionPoint throws if the container does not offer this interface. In that
             // case m_ConnectionPoint stays null and the list is not created, so the next add calls
             // Init again.
-            m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+            m_ConnectionPoint = tmpConnectionPoint;
             //Create the list of sink helpers.
             m_aEventSinkHelpers = new ArrayList();
         }

@@ -36,7 +36,7 @@ namespace CALTELIX
             // connection point for this IID) surfaces as a COMException; the fields below then
             // stay null and the next add calls Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = (IConnectionPoint) pCP;
+            m_ConnectionPoint = pCP;
             // Rebuilt empty on every Init because the removal of the last handler sets it to null.
             m_aEventSinkHelpers = new ArrayList();
         }

@@ -25,7 +25,7 @@ namespace CALTELIX
                 new byte[16]{0x73, 0xa0, 0xe2, 0xc9, 0x45, 0x3d, 0xd4, 0x11, 0x9f, 0xf4, 0x0, 0xc0, 0x4f, 0xa0, 0xd5, 0x40});
 
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ret);
-            m_ConnectionPoint = (IConnectionPoint)ret;
+            m_ConnectionPoint = ret;
             m_aEventSinkHelpers = new ArrayList(0);
         } //Init()
 
