@@ -99,7 +99,7 @@ namespace CALTELIX.Tests
             Delegate handler = new Recorder().Handler(e.HandlerType);
 
             COMException first = Assert.Throws<COMException>(() => e.Add(provider, handler));
-            Assert.Equal(unchecked((int)0x80040200), first.ErrorCode);
+            Assert.Equal(EventSource.CONNECT_E_NOCONNECTION, first.ErrorCode);
             Assert.Throws<COMException>(() => e.Add(provider, handler));
             Assert.Equal(2, other.LookupCount);
             Assert.Equal(0, other.AdvisedCount);
