@@ -4,11 +4,11 @@ namespace CALTELIX {
     
     
     /// <summary>
-    /// COM-creatable coclass; ClassInterface 0 means no class interface is generated, so members
-    /// are reached through _DocumentHost and DocumentHost. ComSourceInterfaces wires
+    /// COM-creatable coclass; ClassInterfaceType.None means no class interface is generated, so
+    /// members are reached through _DocumentHost and DocumentHost. ComSourceInterfaces wires
     /// DocumentHostEvents to the managed events.
     /// </summary>
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("F520B3A2-6E80-11DA-B41D-00111171342D")]
     [ComSourceInterfaces("CALTELIX.DocumentHostEvents\0\0")]
     [TypeLibType(((short)(2)))]

@@ -77,10 +77,10 @@ namespace CALTELIX
     }
 
     /// <summary>
-    /// Type 272 is FHidden | FOleAutomation. InterfaceType 1 is IUnknown-only, so calls go only
-    /// through the vtable and the DispIds are not used for dispatch.
+    /// Type 272 is FHidden | FOleAutomation. InterfaceIsIUnknown makes it IUnknown-only, so calls
+    /// go only through the vtable and the DispIds are not used for dispatch.
     /// </summary>
-    [ComImport, Guid("C9E2A06B-3D45-11D4-9FF4-00C04FA0D540"), TypeLibType((short) 272), InterfaceType((short) 1)]
+    [ComImport, Guid("C9E2A06B-3D45-11D4-9FF4-00C04FA0D540"), TypeLibType((short) 272), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISEWSSAnalysisInfo
     {
         [DispId(0x60010000)]
@@ -94,7 +94,7 @@ namespace CALTELIX
     /// <summary>
     /// Type 80 is FHidden | FDual. Like the interface above, it is bound as IUnknown-only.
     /// </summary>
-    [ComImport, TypeLibType((short) 80), Guid("C9E2A06A-3D45-11D4-9FF4-00C04FA0D540"), InterfaceType((short) 1)]
+    [ComImport, TypeLibType((short) 80), Guid("C9E2A06A-3D45-11D4-9FF4-00C04FA0D540"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface ISEWSSDocInfo
     {
         [DispId(0x60010000)]

@@ -8,7 +8,7 @@ namespace CALTELIX
 	/// Dual interface, so calls may bind through the vtable; members must stay in this order or
 	/// calls will hit the wrong slots.
 	/// </summary>
-	[ComImport, GuidAttribute("C9E2A021-3D45-11D4-9FF4-00C04FA0D540"), TypeLibTypeAttribute((System.Int16)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))]
+	[ComImport, GuidAttribute("C9E2A021-3D45-11D4-9FF4-00C04FA0D540"), TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface Keys
 	{
 		[DispId(1610743808)]

@@ -8,7 +8,7 @@ namespace CALTELIX
     /// <summary>
     /// A COM class wrapper: extern members forward to the object behind IRules and Rules.
     /// </summary>
-    [Guid("C9E2802F-3D45-11D4-9FF4-00C04FA0D540"), ComImport, TypeLibType((short) 2), ClassInterface((short) 0)]
+    [Guid("C9E2802F-3D45-11D4-9FF4-00C04FA0D540"), ComImport, TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None)]
     public class RulesClass : IRules, Rules
     {
         /// <summary>
